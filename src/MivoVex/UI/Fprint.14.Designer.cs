@@ -1,0 +1,909 @@
+namespace MivoVex.UI {
+    
+    
+    public partial class Fprint : global::System.Data.DataSet {
+        public partial class ckmxbRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_s18 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_s18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_s18”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_s18Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_s19 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_s19Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_s19”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_s19Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_s20 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_s20Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_s20”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_s20Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d01 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d01Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d01”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d01Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d02 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d02Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d02”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d02Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d03 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d03Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d03”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d03Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d04 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d04Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d04”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d04Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d05 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d05Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d05”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d05Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d06 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d06Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d06”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d06Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d07 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d07Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d07”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d07Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d08 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d08Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d08”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d08Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d09 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d09Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d09”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d09Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d10 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d10”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d10Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d11 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d11”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d11Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d12 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d12”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d12Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d13 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d13Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d13”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d13Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d14 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d14Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d14”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d14Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d15 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d15”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d15Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d16 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d16Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d16”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d16Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d17 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d17Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d17”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d17Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d18 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d18”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d18Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d19 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d19Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d19”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d19Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d20 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d20Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d20”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d20Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_dt02 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_dt02Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_dt02”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_dt02Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_dt03 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_dt03Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_dt03”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_dt03Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_dt04 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_dt04Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_dt04”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_dt04Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_dt88 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_dt88Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_dt88”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_dt88Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_s88 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_s88Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_s88”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_s88Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_st {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_stColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_st”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_stColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d88 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d88Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d88”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d88Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_s99 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_s99Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_s99”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_s99Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_d99 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_d99Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_d99”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_d99Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dgvDetail_dt99 {
+                get {
+                    try {
+                        return ((string)(this[this.tableckmxb.dgvDetail_dt99Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“ckmxb”中列“dgvDetail_dt99”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableckmxb.dgvDetail_dt99Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_sidNull() {
+                return this.IsNull(this.tableckmxb.dgvDetail_sidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_sidNull() {
+                this[this.tableckmxb.dgvDetail_sidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_dt01Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_dt01Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_dt01Null() {
+                this[this.tableckmxb.dgvDetail_dt01Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s01Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s01Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s01Null() {
+                this[this.tableckmxb.dgvDetail_s01Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s02Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s02Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s02Null() {
+                this[this.tableckmxb.dgvDetail_s02Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s03Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s03Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s03Null() {
+                this[this.tableckmxb.dgvDetail_s03Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s04Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s04Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s04Null() {
+                this[this.tableckmxb.dgvDetail_s04Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s05Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s05Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s05Null() {
+                this[this.tableckmxb.dgvDetail_s05Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s06Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s06Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s06Null() {
+                this[this.tableckmxb.dgvDetail_s06Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s07Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s07Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s07Null() {
+                this[this.tableckmxb.dgvDetail_s07Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s08Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s08Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s08Null() {
+                this[this.tableckmxb.dgvDetail_s08Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s09Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s09Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s09Null() {
+                this[this.tableckmxb.dgvDetail_s09Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s10Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s10Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s10Null() {
+                this[this.tableckmxb.dgvDetail_s10Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s11Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s11Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s11Null() {
+                this[this.tableckmxb.dgvDetail_s11Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s12Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s12Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s12Null() {
+                this[this.tableckmxb.dgvDetail_s12Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s13Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s13Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s13Null() {
+                this[this.tableckmxb.dgvDetail_s13Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s14Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s14Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s14Null() {
+                this[this.tableckmxb.dgvDetail_s14Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s15Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s15Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s15Null() {
+                this[this.tableckmxb.dgvDetail_s15Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s16Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s16Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s16Null() {
+                this[this.tableckmxb.dgvDetail_s16Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s17Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s17Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s17Null() {
+                this[this.tableckmxb.dgvDetail_s17Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s18Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s18Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s18Null() {
+                this[this.tableckmxb.dgvDetail_s18Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s19Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s19Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s19Null() {
+                this[this.tableckmxb.dgvDetail_s19Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_s20Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_s20Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_s20Null() {
+                this[this.tableckmxb.dgvDetail_s20Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d01Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d01Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d01Null() {
+                this[this.tableckmxb.dgvDetail_d01Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d02Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d02Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d02Null() {
+                this[this.tableckmxb.dgvDetail_d02Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d03Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d03Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d03Null() {
+                this[this.tableckmxb.dgvDetail_d03Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d04Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d04Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d04Null() {
+                this[this.tableckmxb.dgvDetail_d04Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d05Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d05Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d05Null() {
+                this[this.tableckmxb.dgvDetail_d05Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d06Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d06Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d06Null() {
+                this[this.tableckmxb.dgvDetail_d06Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d07Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d07Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d07Null() {
+                this[this.tableckmxb.dgvDetail_d07Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d08Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d08Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d08Null() {
+                this[this.tableckmxb.dgvDetail_d08Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d09Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d09Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d09Null() {
+                this[this.tableckmxb.dgvDetail_d09Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d10Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d10Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d10Null() {
+                this[this.tableckmxb.dgvDetail_d10Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d11Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d11Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d11Null() {
+                this[this.tableckmxb.dgvDetail_d11Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d12Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d12Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d12Null() {
+                this[this.tableckmxb.dgvDetail_d12Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d13Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d13Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d13Null() {
+                this[this.tableckmxb.dgvDetail_d13Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d14Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d14Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d14Null() {
+                this[this.tableckmxb.dgvDetail_d14Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d15Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d15Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d15Null() {
+                this[this.tableckmxb.dgvDetail_d15Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d16Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d16Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d16Null() {
+                this[this.tableckmxb.dgvDetail_d16Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d17Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d17Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d17Null() {
+                this[this.tableckmxb.dgvDetail_d17Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d18Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d18Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvDetail_d18Null() {
+                this[this.tableckmxb.dgvDetail_d18Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvDetail_d19Null() {
+                return this.IsNull(this.tableckmxb.dgvDetail_d19Column);
+            }
+        }
+    }
+}
+#pragma warning restore 1591
