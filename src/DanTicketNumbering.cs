@@ -1,4 +1,5 @@
 using System;
+using SharedLibrary;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -75,7 +76,7 @@ public static class DanTicketNumbering
 
         // An empty result or anything not a four-digit number restarts the counter, so the first
         // number is 0001.
-        if (strID == string.Empty || strID.Length != 4 || !SharedLibrary.Sub.IsNumberByRegex(strID))
+        if (strID == string.Empty || strID.Length != 4 || !DataGridHelper.IsNumberByRegex(strID))
         {
             strID = "0";
         }

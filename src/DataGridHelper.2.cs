@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;		//DLLlmport类
 using System.Text.RegularExpressions;
 
-public static class DataGridHelper
+public static partial class DataGridHelper
 {
     /// <summary>
     /// Writes a total or average row into the grid's new-row placeholder, so the grid must allow

@@ -1,4 +1,5 @@
 using System;
+using SharedLibrary;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;

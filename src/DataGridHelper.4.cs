@@ -63,7 +63,7 @@ public static partial class DataGridHelper
             }
             // Column 5 is quantity, with the delete link at 0 and code, name, spec and unit at 1
             // to 4.
-            dgvsum(dgv, 5, AppConfig.XswFmtStr_Sl);
+            SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         else
         {
@@ -100,7 +100,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
-            dgvsum(dgv, 5, AppConfig.XswFmtStr_Sl);
+            SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         GC.Collect();
     }
@@ -151,7 +151,7 @@ public static partial class DataGridHelper
                 dgv.Rows.Add(dgr);
             }
             // Same layout as the adjustment grid: quantity is in column 5.
-            dgvsum(dgv, 5, AppConfig.XswFmtStr_Sl);
+            SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         else
         {
@@ -188,7 +188,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
-            dgvsum(dgv, 5, AppConfig.XswFmtStr_Sl);
+            SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         GC.Collect();
     }
@@ -274,7 +274,7 @@ public static partial class DataGridHelper
             // Column layout here is 0 delete link, 1 code, 2 name, 3 spec, 4 unit, 5 order qty, 6
             // d04, 7 shortfall, 8 remark. The summary covers columns 5, 6 and 7, so any added
             // column shifts these indexes.
-            dgvsum(false, dgv, 5, AppConfig.XswFmtStr_Sl, 6, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Sl);
+            SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 6, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Sl);
         }
         else
         {
@@ -337,7 +337,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
-            dgvsum(false, dgv, 5, AppConfig.XswFmtStr_Sl, 6, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Sl);
+            SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 6, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Sl);
         }
         GC.Collect();
     }
@@ -400,7 +400,7 @@ public static partial class DataGridHelper
             }
             // Column layout here is 5 qty, 6 unit price, 7 amount, 8 remark. Only quantity and
             // amount are summed, because a total of unit prices has no meaning.
-            dgvsum(false, dgv, 5, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Je);
+            SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Je);
         }
         else
         {
@@ -444,7 +444,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
-            dgvsum(false, dgv, 5, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Je);
+            SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Je);
         }
         GC.Collect();
     }
@@ -581,7 +581,7 @@ public static partial class DataGridHelper
         }
         // Column 7 holds scsl. If CnDbType is neither 0 nor 1, neither branch runs, so the grid is
         // not cleared and this summary is computed over whatever rows were already there.
-        dgvsum(dgv, 7, AppConfig.XswFmtStr_Sl);
+        SumGridColumn(dgv, 7, AppConfig.XswFmtStr_Sl);
         GC.Collect();
     }
     /// <summary>
@@ -692,7 +692,7 @@ public static partial class DataGridHelper
         // Column layout here is 0 link, 1 code, 2 name, 3 spec, 4 unit, 5 gx, 6 jhsl, 7 dcgj, 8
         // jjgz, 9 remark. Columns 6 and 8 are summed and the price column 7 is not. This layout
         // differs from the other detail grids by the extra gx column.
-        dgvsum(false, dgv, 6, AppConfig.XswFmtStr_Sl, 8, AppConfig.XswFmtStr_Je);
+        SumGridColumns(false, dgv, 6, AppConfig.XswFmtStr_Sl, 8, AppConfig.XswFmtStr_Je);
         GC.Collect();
     }
 

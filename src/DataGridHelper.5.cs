@@ -5,7 +5,6 @@ using System.Collections;
 using FastReport;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Data.Common;
 public static partial class DataGridHelper
 {

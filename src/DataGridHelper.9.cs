@@ -582,12 +582,6 @@ public static partial class DataGridHelper
         { MessageBox.Show(E.ToString()); return 0; }
     }
 
-    private static string EscapeSqlLiteral(string value)
-    {
-        // Doubles single quotes for use inside a quoted SQL literal. Null becomes an empty string.
-        return value == null ? "" : value.Replace("'", "''");
-    }
-
     #region 导出为excel文件
 
     public static void ExportGridToCsv(DataGridView dgv, string fileName, int ix, string str1, string str2)

@@ -13,10 +13,7 @@ namespace MivoVex.UI {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ckchtjbRow : global::System.Data.DataRow {
-            
-            private ckchtjbDataTable mainGridTable;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string dgvMain_s05 {

@@ -9,8 +9,6 @@ namespace MivoVex.UI {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class skdjlbRow : global::System.Data.DataRow {
-            
-            private skdjlbDataTable mainGridTable;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string dgvMain_s12 {

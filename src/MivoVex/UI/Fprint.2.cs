@@ -3,10 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.Data.SqlClient;
-using FastReport;
-using System.Windows.Forms;
-using cnkis;
 
 namespace MivoVex.UI {
     public partial class Fprint : DataSet {

@@ -4,8 +4,6 @@ namespace MivoVex.UI {
     public partial class Fprint : System.Data.DataSet {
         public partial class DetailRow2 : System.Data.DataRow {
 
-            private hpzlDataTable detailTable;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string dgvDetail_s02 {
                 get {

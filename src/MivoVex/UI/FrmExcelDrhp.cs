@@ -308,12 +308,12 @@ namespace MivoVex.UI
                     //现将数据读到内存里
                     //////////////////////////(1)如果品名为空则该条记录不导入/////////////////////
                     strpm = dgv[colname_m, i].Value.ToString().Trim();
-                    if (DataGridHelper.IsQuanJiao(strpm)) { strpm = DataGridHelper.ToBanJiao(strpm); }
+                    if (DataGridHelper.IsQuanJiao(strpm)) { strpm = DataGridHelper.ToHalfWidth(strpm); }
 
                     
                     //////////////////////(2)如果编码为空则该条记录不导入////////////////////////
                     strbm = dgv[colname_b, i].Value.ToString().Trim();
-                    if (DataGridHelper.IsQuanJiao(strbm)) { strbm = DataGridHelper.ToBanJiao(strbm); }
+                    if (DataGridHelper.IsQuanJiao(strbm)) { strbm = DataGridHelper.ToHalfWidth(strbm); }
 
                     if (!string.IsNullOrEmpty(strpm) && !string.IsNullOrEmpty(strbm))
                     {
@@ -331,7 +331,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strtm = dgv[colname_tm, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strtm)) { strtm = DataGridHelper.ToBanJiao(strtm); }
+                                if (DataGridHelper.IsQuanJiao(strtm)) { strtm = DataGridHelper.ToHalfWidth(strtm); }
                             }
                         }
                         #endregion
@@ -350,7 +350,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strgg = dgv[colname_k, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strgg)) { strgg = DataGridHelper.ToBanJiao(strgg); }
+                                if (DataGridHelper.IsQuanJiao(strgg)) { strgg = DataGridHelper.ToHalfWidth(strgg); }
                             }
                         }
                         #endregion
@@ -369,7 +369,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strlb = dgv[colname_l, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strlb)) { strlb = DataGridHelper.ToBanJiao(strlb); }
+                                if (DataGridHelper.IsQuanJiao(strlb)) { strlb = DataGridHelper.ToHalfWidth(strlb); }
                             }
                         }
                         #endregion
@@ -388,7 +388,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strkh = dgv[colname_z, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strkh)) { strkh = DataGridHelper.ToBanJiao(strkh); }
+                                if (DataGridHelper.IsQuanJiao(strkh)) { strkh = DataGridHelper.ToHalfWidth(strkh); }
                             }
                         }
                         #endregion
@@ -407,7 +407,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strbz = dgv[colname_j, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strbz)) { strbz = DataGridHelper.ToBanJiao(strbz); }
+                                if (DataGridHelper.IsQuanJiao(strbz)) { strbz = DataGridHelper.ToHalfWidth(strbz); }
                             }
                         }
                         #endregion
@@ -426,7 +426,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strwzz1 = dgv[colname_zw1, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strwzz1)) { strwzz1 = DataGridHelper.ToBanJiao(strwzz1); }
+                                if (DataGridHelper.IsQuanJiao(strwzz1)) { strwzz1 = DataGridHelper.ToHalfWidth(strwzz1); }
                             }
                         }
 
@@ -443,7 +443,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strwzz2 = dgv[colname_zw2, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strwzz2)) { strwzz2 = DataGridHelper.ToBanJiao(strwzz2); }
+                                if (DataGridHelper.IsQuanJiao(strwzz2)) { strwzz2 = DataGridHelper.ToHalfWidth(strwzz2); }
                             }
                         }
 
@@ -460,7 +460,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strwzz3 = dgv[colname_zw3, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strwzz3)) { strwzz3 = DataGridHelper.ToBanJiao(strwzz3); }
+                                if (DataGridHelper.IsQuanJiao(strwzz3)) { strwzz3 = DataGridHelper.ToHalfWidth(strwzz3); }
                             }
                         }
                         #endregion
@@ -479,7 +479,7 @@ namespace MivoVex.UI
                             else
                             {
                                 strjzfs = dgv[colname_zl, i].Value.ToString().Trim();
-                                if (DataGridHelper.IsQuanJiao(strjzfs)) { strjzfs = DataGridHelper.ToBanJiao(strjzfs); }
+                                if (DataGridHelper.IsQuanJiao(strjzfs)) { strjzfs = DataGridHelper.ToHalfWidth(strjzfs); }
                             }
                         }
                         #endregion
@@ -497,7 +497,7 @@ namespace MivoVex.UI
                             }
                             else
                             {
-                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs1, i].Value.ToString())) { dgv[colname_zs1, i].Value = DataGridHelper.ToBanJiao(dgv[colname_zs1, i].Value.ToString()); }
+                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs1, i].Value.ToString())) { dgv[colname_zs1, i].Value = DataGridHelper.ToHalfWidth(dgv[colname_zs1, i].Value.ToString()); }
                                 if (!IsNumber(dgv[colname_zs1, i].Value.ToString()))
                                 {
                                     decjg = 0;                                    
@@ -522,7 +522,7 @@ namespace MivoVex.UI
                             }
                             else
                             {
-                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs2, i].Value.ToString())) { dgv[colname_zs2, i].Value = DataGridHelper.ToBanJiao(dgv[colname_zs2, i].Value.ToString()); }
+                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs2, i].Value.ToString())) { dgv[colname_zs2, i].Value = DataGridHelper.ToHalfWidth(dgv[colname_zs2, i].Value.ToString()); }
                                 if (!IsNumber(dgv[colname_zs2, i].Value.ToString()))
                                 {
                                     decszz1 = 0;
@@ -546,7 +546,7 @@ namespace MivoVex.UI
                             }
                             else
                             {
-                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs3, i].Value.ToString())) { dgv[colname_zs3, i].Value = DataGridHelper.ToBanJiao(dgv[colname_zs3, i].Value.ToString()); }
+                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs3, i].Value.ToString())) { dgv[colname_zs3, i].Value = DataGridHelper.ToHalfWidth(dgv[colname_zs3, i].Value.ToString()); }
                                 if (!IsNumber(dgv[colname_zs3, i].Value.ToString()))
                                 {
                                     decszz2 = 0;
@@ -569,7 +569,7 @@ namespace MivoVex.UI
                             }
                             else
                             {
-                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs4, i].Value.ToString())) { dgv[colname_zs4, i].Value = DataGridHelper.ToBanJiao(dgv[colname_zs4, i].Value.ToString()); }
+                                if (DataGridHelper.IsQuanJiao(dgv[colname_zs4, i].Value.ToString())) { dgv[colname_zs4, i].Value = DataGridHelper.ToHalfWidth(dgv[colname_zs4, i].Value.ToString()); }
                                 if (!IsNumber(dgv[colname_zs4, i].Value.ToString()))
                                 {
                                     decszz3 = 0;
@@ -658,7 +658,7 @@ namespace MivoVex.UI
 
                 if (MessageBox.Show(string.Format("共导入成功了：{0}条货品信息!\n\n共导入失败了：{1}条货品信息!\n\n导入失败原因：1.货品的编码或者是品名为空 2.进行批量导入操作时，货品编码以及货品条码是不允许重复的(如有重复请在EXCEL里修改编码)。\n\n请返回货品资料库查看导入成功的数据!\n\n点击按钮【是】系统会将导入失败的数据导出到EXCEL供您查看，点击按钮【否】则不导出！", n_chgl.ToString(), n_bchgl.ToString()), "小贴士", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    DataGridHelper.dgvtocsv(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
+                    DataGridHelper.ExportGridToCsv(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
                 }
                 if (n_bchgl > 0)
                 {
@@ -709,7 +709,7 @@ namespace MivoVex.UI
 
         private void o导出到EXCELToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataGridHelper.dgvtocsv(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
+            DataGridHelper.ExportGridToCsv(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.IO;
 using System.Text.RegularExpressions;
 using cnkis;
+using SharedLibrary;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -1113,7 +1114,7 @@ namespace MivoVex.UI
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            openChildFrm(typeof(FrmCK), true);
+            openChildFrm(typeof(OutboundOrderForm), true);
         }
 
         private void 出库统计报表ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1399,7 +1400,7 @@ namespace MivoVex.UI
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            openChildFrm(typeof(FrmCK), true);
+            openChildFrm(typeof(OutboundOrderForm), true);
         }
 
         private void tsbkccx_Click(object sender, EventArgs e)
@@ -1453,7 +1454,7 @@ namespace MivoVex.UI
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            openChildFrm(typeof(FrmYskMx), true);
+            openChildFrm(typeof(ReceivableDetailForm), true);
         }
 
         private void 应付款明细表ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1653,7 +1654,7 @@ namespace MivoVex.UI
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            openChildFrm(typeof(FrmBiaoXgdwKc), true);
+            openChildFrm(typeof(CustomerStockForm), true);
         }
 
         private void toolStripButton3_Click(object sender, EventArgs e)
@@ -1664,7 +1665,7 @@ namespace MivoVex.UI
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            openChildFrm(typeof(FrmBiaoXgdwKc), true);
+            openChildFrm(typeof(CustomerStockForm), true);
         }
 
         private void 仓库管理ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -864,7 +864,7 @@ namespace MivoVex.UI
                 MessageBox.Show("您没有执行此操作的权限，请更换具有此操作权限的操作员帐号重新登录系统进行操作，或联系超级管理员修改操作权限！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            GoodsForm frm = new GoodsForm();
+            FrmHp frm = new FrmHp();
             frm.ShowDialog();
         }
 

@@ -1,4 +1,4 @@
-using MivoVex.SharedLibrary;
+using SharedLibrary;
 using System;
 using System.Data;
 using System.Drawing;

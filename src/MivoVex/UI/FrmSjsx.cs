@@ -1,4 +1,4 @@
-using MivoVex.SharedLibrary;
+using SharedLibrary;
 using System;
 using System.Collections;
 using System.Data;
@@ -27,7 +27,7 @@ namespace MivoVex.UI
                 // The backup name is zbMc followed by the current time as 14 digits, so each
                 // refresh makes its own copy down to the second. A failed copy is ignored and the
                 // refresh still runs.
-                System.IO.File.Copy(MivoVex.SharedLibrary.AppConfig.ZbFilePath, string.Format("{0}{1}", AppConfig.zbMc, DateTime.Now.ToString("yyyyMMddHHmmss")));
+                System.IO.File.Copy(SharedLibrary.AppConfig.zbPath, string.Format("{0}{1}", AppConfig.zbMc, DateTime.Now.ToString("yyyyMMddHHmmss")));
             }
             catch
             { }
@@ -39,12 +39,12 @@ namespace MivoVex.UI
             // before the totals are summed, so removed lines are never counted.
             al.Add("delete * from t_05b where d20=0 and s19 not in (select s19 from t_05b where d20=1)");
             // DoEvents lets the disabled form repaint between steps.
-            MivoVex.SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear(); Application.DoEvents();
+            SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear(); Application.DoEvents();
 
             ArrayList alsid = new ArrayList(); alsid = DataGridHelper.GetStrLst("select distinct sid from t_05 where d20=1", 1);
             // All inbound lines are loaded once and summed in memory for each document, instead of
             // querying once per document.
-            DataTable dtr = MivoVex.SharedLibrary.Sub.GetDt("select * from t_05b where d20=1");
+            DataTable dtr = SharedLibrary.Sub.GetDt("select * from t_05b where d20=1");
             for (int i = 0; i < alsid.Count - 1; i++)
             {
                 decimal tl = 0, dj = 0, zj = 0, dzj = 0, hl = 0, rz = 0, yh = 0;
@@ -69,12 +69,12 @@ namespace MivoVex.UI
                 this.Text = string.Format("{0}-正在刷新第{1}张入库单...", t, (i + 1).ToString());
                 // Each document's update runs on its own, so documents already updated stay
                 // updated if a later one fails.
-                MivoVex.SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear();
+                SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear();
                 Application.DoEvents();
             }
 
             alsid = DataGridHelper.GetStrLst("select distinct sid from t_05 where d20=0", 1);
-            dtr = MivoVex.SharedLibrary.Sub.GetDt("select * from t_05b where d20=0");
+            dtr = SharedLibrary.Sub.GetDt("select * from t_05b where d20=0");
             for (int i = 0; i < alsid.Count - 1; i++)
             {
                 decimal tl = 0, dj = 0, zj = 0, dzj = 0, hl = 0, rz = 0, yh = 0;
@@ -97,7 +97,7 @@ namespace MivoVex.UI
                 if (!string.IsNullOrEmpty(yhs)) yh = Convert.ToDecimal(yhs);
                 al.Add(string.Format("update t_05 set d01={0},d02={1},d03={2},d05={3},d06={4},d07={5},d08={6} where d20=0 and sid='{7}'", tl, zj, dj, hl, rz, dzj, yh, alsid[i].ToString().Trim().Replace("'", "''")));
                 this.Text = string.Format("{0}-正在刷新第{1}张出库单...", t, (i + 1).ToString());
-                MivoVex.SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear();
+                SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear();
                 Application.DoEvents();
             }
 

@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using FastReport;
-using FastReport.Data;
-using Microsoft.Reporting.WinForms;
 using System.Collections;
 
 
@@ -675,7 +673,7 @@ namespace MivoVex.UI
 
             if (DataGridHelper.IsQuanJiao(tb.Text))
             {
-                tb.Text = DataGridHelper.ToBanJiao(tb.Text);
+                tb.Text = DataGridHelper.ToHalfWidth(tb.Text);
             }
 
             if (!DataGridHelper.IsNumberByRegex(tb.Text))

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using belbenor;
+using cnkis;
 using System.IO;
 using SharedLibrary;
 using Microsoft.VisualBasic;
@@ -9,7 +10,6 @@ using Microsoft.Win32;
 using FastReport;
 using System.Diagnostics;
 using System.Collections;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Management;
 using System.Xml;
 namespace MivoVex.UI

@@ -1267,7 +1267,7 @@ namespace MivoVex.UI
             paras.Add(string.Format("{0}|{1}", "p8", ""));
             paras.Add(string.Format("{0}|{1}", "p9", ""));
             paras.Add(string.Format("{0}|{1}", "p10", ""));
-            Frmfrpt crp = new Frmfrpt(dt5b, rptFileName, paras);
+            ReportViewerForm crp = new ReportViewerForm(dt5b, rptFileName, paras);
             crp.Show();
 
         }
@@ -1337,7 +1337,7 @@ namespace MivoVex.UI
         {
             // The export file name combines the title with a timestamp to the second, so repeated
             // exports get different names.
-            DataGridHelper.dgvtocsv(dgvDetail, string.Format("{0}_{1}", this.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0,
+            DataGridHelper.ExportGridToCsv(dgvDetail, string.Format("{0}_{1}", this.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0,
                 String.Format("{0} 入库日期：从 {1} 到 {2}",this.Text,dtFrom.Value.ToString("yyyy-MM-dd"),dtTo.Value.ToString("yyyy-MM-dd")),
                     string.Format("操作人员：{0}",AppConfig.PubCzy.Name));
         }

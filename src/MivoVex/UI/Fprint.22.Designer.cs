@@ -1,0 +1,1225 @@
+#pragma warning disable 1591
+
+namespace MivoVex.UI {
+
+
+    public partial class Fprint : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ckchtjbRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d03Null() {
+                this[this.mainGridTable.dgvMain_d03Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d04Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d04Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d04Null() {
+                this[this.mainGridTable.dgvMain_d04Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d05Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d05Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d05Null() {
+                this[this.mainGridTable.dgvMain_d05Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d06Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d06Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d06Null() {
+                this[this.mainGridTable.dgvMain_d06Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d07Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d07Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d07Null() {
+                this[this.mainGridTable.dgvMain_d07Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d08Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d08Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d08Null() {
+                this[this.mainGridTable.dgvMain_d08Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d09Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d09Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d09Null() {
+                this[this.mainGridTable.dgvMain_d09Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d10Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d10Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d10Null() {
+                this[this.mainGridTable.dgvMain_d10Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d11Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d11Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d11Null() {
+                this[this.mainGridTable.dgvMain_d11Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d12Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d12Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d12Null() {
+                this[this.mainGridTable.dgvMain_d12Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d13Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d13Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d13Null() {
+                this[this.mainGridTable.dgvMain_d13Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d14Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d14Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d14Null() {
+                this[this.mainGridTable.dgvMain_d14Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d15Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d15Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d15Null() {
+                this[this.mainGridTable.dgvMain_d15Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d16Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d16Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d16Null() {
+                this[this.mainGridTable.dgvMain_d16Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d17Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d17Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d17Null() {
+                this[this.mainGridTable.dgvMain_d17Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d18Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d18Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d18Null() {
+                this[this.mainGridTable.dgvMain_d18Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d19Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d19Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d19Null() {
+                this[this.mainGridTable.dgvMain_d19Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d20Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d20Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d20Null() {
+                this[this.mainGridTable.dgvMain_d20Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_dt02Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_dt02Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_dt02Null() {
+                this[this.mainGridTable.dgvMain_dt02Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_dt03Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_dt03Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_dt03Null() {
+                this[this.mainGridTable.dgvMain_dt03Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_dt04Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_dt04Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_dt04Null() {
+                this[this.mainGridTable.dgvMain_dt04Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_dt88Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_dt88Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_dt88Null() {
+                this[this.mainGridTable.dgvMain_dt88Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_s88Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_s88Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_s88Null() {
+                this[this.mainGridTable.dgvMain_s88Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_stNull() {
+                return this.IsNull(this.mainGridTable.dgvMain_stColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_stNull() {
+                this[this.mainGridTable.dgvMain_stColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d88Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d88Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d88Null() {
+                this[this.mainGridTable.dgvMain_d88Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_s99Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_s99Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_s99Null() {
+                this[this.mainGridTable.dgvMain_s99Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_d99Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_d99Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_d99Null() {
+                this[this.mainGridTable.dgvMain_d99Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdgvMain_dt99Null() {
+                return this.IsNull(this.mainGridTable.dgvMain_dt99Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdgvMain_dt99Null() {
+                this[this.mainGridTable.dgvMain_dt99Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ckchtjbDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columndgvMain_sid;
+
+            private global::System.Data.DataColumn columndgvMain_dt01;
+
+            private global::System.Data.DataColumn columndgvMain_s01;
+
+            private global::System.Data.DataColumn columndgvMain_s02;
+
+            private global::System.Data.DataColumn columndgvMain_s03;
+
+            private global::System.Data.DataColumn columndgvMain_s04;
+
+            private global::System.Data.DataColumn columndgvMain_s05;
+
+            private global::System.Data.DataColumn columndgvMain_s06;
+
+            private global::System.Data.DataColumn columndgvMain_s07;
+
+            private global::System.Data.DataColumn columndgvMain_s08;
+
+            private global::System.Data.DataColumn columndgvMain_s09;
+
+            private global::System.Data.DataColumn columndgvMain_s10;
+
+            private global::System.Data.DataColumn columndgvMain_s11;
+
+            private global::System.Data.DataColumn columndgvMain_s12;
+
+            private global::System.Data.DataColumn columndgvMain_s13;
+
+            private global::System.Data.DataColumn columndgvMain_s14;
+
+            private global::System.Data.DataColumn columndgvMain_s15;
+
+            private global::System.Data.DataColumn columndgvMain_s16;
+
+            private global::System.Data.DataColumn columndgvMain_s17;
+
+            private global::System.Data.DataColumn columndgvMain_s18;
+
+            private global::System.Data.DataColumn columndgvMain_s19;
+
+            private global::System.Data.DataColumn columndgvMain_s20;
+
+            private global::System.Data.DataColumn columndgvMain_d01;
+
+            private global::System.Data.DataColumn columndgvMain_d02;
+
+            private global::System.Data.DataColumn columndgvMain_d03;
+
+            private global::System.Data.DataColumn columndgvMain_d04;
+
+            private global::System.Data.DataColumn columndgvMain_d05;
+
+            private global::System.Data.DataColumn columndgvMain_d06;
+
+            private global::System.Data.DataColumn columndgvMain_d07;
+
+            private global::System.Data.DataColumn columndgvMain_d08;
+
+            private global::System.Data.DataColumn columndgvMain_d09;
+
+            private global::System.Data.DataColumn columndgvMain_d10;
+
+            private global::System.Data.DataColumn columndgvMain_d11;
+
+            private global::System.Data.DataColumn columndgvMain_d12;
+
+            private global::System.Data.DataColumn columndgvMain_d13;
+
+            private global::System.Data.DataColumn columndgvMain_d14;
+
+            private global::System.Data.DataColumn columndgvMain_d15;
+
+            private global::System.Data.DataColumn columndgvMain_d16;
+
+            private global::System.Data.DataColumn columndgvMain_d17;
+
+            private global::System.Data.DataColumn columndgvMain_d18;
+
+            private global::System.Data.DataColumn columndgvMain_d19;
+
+            private global::System.Data.DataColumn columndgvMain_d20;
+
+            private global::System.Data.DataColumn columndgvMain_dt02;
+
+            private global::System.Data.DataColumn columndgvMain_dt03;
+
+            private global::System.Data.DataColumn columndgvMain_dt04;
+
+            private global::System.Data.DataColumn columndgvMain_dt88;
+
+            private global::System.Data.DataColumn columndgvMain_s88;
+
+            private global::System.Data.DataColumn columndgvMain_st;
+
+            private global::System.Data.DataColumn columndgvMain_d88;
+
+            private global::System.Data.DataColumn columndgvMain_s99;
+
+            private global::System.Data.DataColumn columndgvMain_d99;
+
+            private global::System.Data.DataColumn columndgvMain_dt99;
+
+            private ckchtjbRowChangeEventHandler rowChangingHandler;
+
+            private ckchtjbRowChangeEventHandler rowChangedHandler;
+
+            private ckchtjbRowChangeEventHandler rowDeletingHandler;
+
+            private ckchtjbRowChangeEventHandler rowDeletedHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ckchtjbDataTable() {
+                this.TableName = "ckchtjb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ckchtjbDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected ckchtjbDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_sidColumn {
+                get {
+                    return this.columndgvMain_sid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_dt01Column {
+                get {
+                    return this.columndgvMain_dt01;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s01Column {
+                get {
+                    return this.columndgvMain_s01;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s02Column {
+                get {
+                    return this.columndgvMain_s02;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s03Column {
+                get {
+                    return this.columndgvMain_s03;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s04Column {
+                get {
+                    return this.columndgvMain_s04;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s05Column {
+                get {
+                    return this.columndgvMain_s05;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s06Column {
+                get {
+                    return this.columndgvMain_s06;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s07Column {
+                get {
+                    return this.columndgvMain_s07;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s08Column {
+                get {
+                    return this.columndgvMain_s08;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s09Column {
+                get {
+                    return this.columndgvMain_s09;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s10Column {
+                get {
+                    return this.columndgvMain_s10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s11Column {
+                get {
+                    return this.columndgvMain_s11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s12Column {
+                get {
+                    return this.columndgvMain_s12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s13Column {
+                get {
+                    return this.columndgvMain_s13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s14Column {
+                get {
+                    return this.columndgvMain_s14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s15Column {
+                get {
+                    return this.columndgvMain_s15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s16Column {
+                get {
+                    return this.columndgvMain_s16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s17Column {
+                get {
+                    return this.columndgvMain_s17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s18Column {
+                get {
+                    return this.columndgvMain_s18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s19Column {
+                get {
+                    return this.columndgvMain_s19;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s20Column {
+                get {
+                    return this.columndgvMain_s20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d01Column {
+                get {
+                    return this.columndgvMain_d01;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d02Column {
+                get {
+                    return this.columndgvMain_d02;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d03Column {
+                get {
+                    return this.columndgvMain_d03;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d04Column {
+                get {
+                    return this.columndgvMain_d04;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d05Column {
+                get {
+                    return this.columndgvMain_d05;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d06Column {
+                get {
+                    return this.columndgvMain_d06;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d07Column {
+                get {
+                    return this.columndgvMain_d07;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d08Column {
+                get {
+                    return this.columndgvMain_d08;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d09Column {
+                get {
+                    return this.columndgvMain_d09;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d10Column {
+                get {
+                    return this.columndgvMain_d10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d11Column {
+                get {
+                    return this.columndgvMain_d11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d12Column {
+                get {
+                    return this.columndgvMain_d12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d13Column {
+                get {
+                    return this.columndgvMain_d13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d14Column {
+                get {
+                    return this.columndgvMain_d14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d15Column {
+                get {
+                    return this.columndgvMain_d15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d16Column {
+                get {
+                    return this.columndgvMain_d16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d17Column {
+                get {
+                    return this.columndgvMain_d17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d18Column {
+                get {
+                    return this.columndgvMain_d18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d19Column {
+                get {
+                    return this.columndgvMain_d19;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d20Column {
+                get {
+                    return this.columndgvMain_d20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_dt02Column {
+                get {
+                    return this.columndgvMain_dt02;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_dt03Column {
+                get {
+                    return this.columndgvMain_dt03;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_dt04Column {
+                get {
+                    return this.columndgvMain_dt04;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_dt88Column {
+                get {
+                    return this.columndgvMain_dt88;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s88Column {
+                get {
+                    return this.columndgvMain_s88;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_stColumn {
+                get {
+                    return this.columndgvMain_st;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d88Column {
+                get {
+                    return this.columndgvMain_d88;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_s99Column {
+                get {
+                    return this.columndgvMain_s99;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_d99Column {
+                get {
+                    return this.columndgvMain_d99;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dgvMain_dt99Column {
+                get {
+                    return this.columndgvMain_dt99;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ckchtjbRow this[int index] {
+                get {
+                    return ((ckchtjbRow)(this.Rows[index]));
+                }
+            }
+
+            public event ckchtjbRowChangeEventHandler ckchtjbRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowChangingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+
+            public event ckchtjbRowChangeEventHandler ckchtjbRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowChangedHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangedHandler -= value;
+                }
+            }
+
+            public event ckchtjbRowChangeEventHandler ckchtjbRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowDeletingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowDeletingHandler -= value;
+                }
+            }
+
+            public event ckchtjbRowChangeEventHandler ckchtjbRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowDeletedHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowDeletedHandler -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddckchtjbRow(ckchtjbRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ckchtjbRow AddckchtjbRow(string dgvMain_sid, string dgvMain_dt01, string dgvMain_s01, string dgvMain_s02, string dgvMain_s03, string dgvMain_s04, string dgvMain_s05, string dgvMain_s06, string dgvMain_s07, string dgvMain_s08, string dgvMain_s09, string dgvMain_s10, string dgvMain_s11, string dgvMain_s12, string dgvMain_s13, string dgvMain_s14, string dgvMain_s15, string dgvMain_s16, string dgvMain_s17, string dgvMain_s18, string dgvMain_s19, string dgvMain_s20, string dgvMain_d01, string dgvMain_d02, string dgvMain_d03, string dgvMain_d04, string dgvMain_d05, string dgvMain_d06, string dgvMain_d07, string dgvMain_d08, string dgvMain_d09, string dgvMain_d10, string dgvMain_d11, string dgvMain_d12, string dgvMain_d13, string dgvMain_d14, string dgvMain_d15, string dgvMain_d16, string dgvMain_d17, string dgvMain_d18, string dgvMain_d19, string dgvMain_d20, string dgvMain_dt02, string dgvMain_dt03, string dgvMain_dt04, string dgvMain_dt88, string dgvMain_s88, string dgvMain_st, string dgvMain_d88, string dgvMain_s99, string dgvMain_d99, string dgvMain_dt99) {
+                ckchtjbRow rowckchtjbRow = ((ckchtjbRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        dgvMain_sid,
+                        dgvMain_dt01,
+                        dgvMain_s01,
+                        dgvMain_s02,
+                        dgvMain_s03,
+                        dgvMain_s04,
+                        dgvMain_s05,
+                        dgvMain_s06,
+                        dgvMain_s07,
+                        dgvMain_s08,
+                        dgvMain_s09,
+                        dgvMain_s10,
+                        dgvMain_s11,
+                        dgvMain_s12,
+                        dgvMain_s13,
+                        dgvMain_s14,
+                        dgvMain_s15,
+                        dgvMain_s16,
+                        dgvMain_s17,
+                        dgvMain_s18,
+                        dgvMain_s19,
+                        dgvMain_s20,
+                        dgvMain_d01,
+                        dgvMain_d02,
+                        dgvMain_d03,
+                        dgvMain_d04,
+                        dgvMain_d05,
+                        dgvMain_d06,
+                        dgvMain_d07,
+                        dgvMain_d08,
+                        dgvMain_d09,
+                        dgvMain_d10,
+                        dgvMain_d11,
+                        dgvMain_d12,
+                        dgvMain_d13,
+                        dgvMain_d14,
+                        dgvMain_d15,
+                        dgvMain_d16,
+                        dgvMain_d17,
+                        dgvMain_d18,
+                        dgvMain_d19,
+                        dgvMain_d20,
+                        dgvMain_dt02,
+                        dgvMain_dt03,
+                        dgvMain_dt04,
+                        dgvMain_dt88,
+                        dgvMain_s88,
+                        dgvMain_st,
+                        dgvMain_d88,
+                        dgvMain_s99,
+                        dgvMain_d99,
+                        dgvMain_dt99};
+                rowckchtjbRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowckchtjbRow);
+                return rowckchtjbRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ckchtjbDataTable cln = ((ckchtjbDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ckchtjbDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columndgvMain_sid = base.Columns["dgvMain_sid"];
+                this.columndgvMain_dt01 = base.Columns["dgvMain_dt01"];
+                this.columndgvMain_s01 = base.Columns["dgvMain_s01"];
+                this.columndgvMain_s02 = base.Columns["dgvMain_s02"];
+                this.columndgvMain_s03 = base.Columns["dgvMain_s03"];
+                this.columndgvMain_s04 = base.Columns["dgvMain_s04"];
+                this.columndgvMain_s05 = base.Columns["dgvMain_s05"];
+                this.columndgvMain_s06 = base.Columns["dgvMain_s06"];
+                this.columndgvMain_s07 = base.Columns["dgvMain_s07"];
+                this.columndgvMain_s08 = base.Columns["dgvMain_s08"];
+                this.columndgvMain_s09 = base.Columns["dgvMain_s09"];
+                this.columndgvMain_s10 = base.Columns["dgvMain_s10"];
+                this.columndgvMain_s11 = base.Columns["dgvMain_s11"];
+                this.columndgvMain_s12 = base.Columns["dgvMain_s12"];
+                this.columndgvMain_s13 = base.Columns["dgvMain_s13"];
+                this.columndgvMain_s14 = base.Columns["dgvMain_s14"];
+                this.columndgvMain_s15 = base.Columns["dgvMain_s15"];
+                this.columndgvMain_s16 = base.Columns["dgvMain_s16"];
+                this.columndgvMain_s17 = base.Columns["dgvMain_s17"];
+                this.columndgvMain_s18 = base.Columns["dgvMain_s18"];
+                this.columndgvMain_s19 = base.Columns["dgvMain_s19"];
+                this.columndgvMain_s20 = base.Columns["dgvMain_s20"];
+                this.columndgvMain_d01 = base.Columns["dgvMain_d01"];
+                this.columndgvMain_d02 = base.Columns["dgvMain_d02"];
+                this.columndgvMain_d03 = base.Columns["dgvMain_d03"];
+                this.columndgvMain_d04 = base.Columns["dgvMain_d04"];
+                this.columndgvMain_d05 = base.Columns["dgvMain_d05"];
+                this.columndgvMain_d06 = base.Columns["dgvMain_d06"];
+                this.columndgvMain_d07 = base.Columns["dgvMain_d07"];
+                this.columndgvMain_d08 = base.Columns["dgvMain_d08"];
+                this.columndgvMain_d09 = base.Columns["dgvMain_d09"];
+                this.columndgvMain_d10 = base.Columns["dgvMain_d10"];
+                this.columndgvMain_d11 = base.Columns["dgvMain_d11"];
+                this.columndgvMain_d12 = base.Columns["dgvMain_d12"];
+                this.columndgvMain_d13 = base.Columns["dgvMain_d13"];
+                this.columndgvMain_d14 = base.Columns["dgvMain_d14"];
+                this.columndgvMain_d15 = base.Columns["dgvMain_d15"];
+                this.columndgvMain_d16 = base.Columns["dgvMain_d16"];
+                this.columndgvMain_d17 = base.Columns["dgvMain_d17"];
+                this.columndgvMain_d18 = base.Columns["dgvMain_d18"];
+                this.columndgvMain_d19 = base.Columns["dgvMain_d19"];
+                this.columndgvMain_d20 = base.Columns["dgvMain_d20"];
+                this.columndgvMain_dt02 = base.Columns["dgvMain_dt02"];
+                this.columndgvMain_dt03 = base.Columns["dgvMain_dt03"];
+                this.columndgvMain_dt04 = base.Columns["dgvMain_dt04"];
+                this.columndgvMain_dt88 = base.Columns["dgvMain_dt88"];
+                this.columndgvMain_s88 = base.Columns["dgvMain_s88"];
+                this.columndgvMain_st = base.Columns["dgvMain_st"];
+                this.columndgvMain_d88 = base.Columns["dgvMain_d88"];
+                this.columndgvMain_s99 = base.Columns["dgvMain_s99"];
+                this.columndgvMain_d99 = base.Columns["dgvMain_d99"];
+                this.columndgvMain_dt99 = base.Columns["dgvMain_dt99"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columndgvMain_sid = new global::System.Data.DataColumn("dgvMain_sid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_sid);
+                this.columndgvMain_dt01 = new global::System.Data.DataColumn("dgvMain_dt01", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_dt01);
+                this.columndgvMain_s01 = new global::System.Data.DataColumn("dgvMain_s01", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s01);
+                this.columndgvMain_s02 = new global::System.Data.DataColumn("dgvMain_s02", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s02);
+                this.columndgvMain_s03 = new global::System.Data.DataColumn("dgvMain_s03", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s03);
+                this.columndgvMain_s04 = new global::System.Data.DataColumn("dgvMain_s04", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s04);
+                this.columndgvMain_s05 = new global::System.Data.DataColumn("dgvMain_s05", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s05);
+                this.columndgvMain_s06 = new global::System.Data.DataColumn("dgvMain_s06", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s06);
+                this.columndgvMain_s07 = new global::System.Data.DataColumn("dgvMain_s07", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s07);
+                this.columndgvMain_s08 = new global::System.Data.DataColumn("dgvMain_s08", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s08);
+                this.columndgvMain_s09 = new global::System.Data.DataColumn("dgvMain_s09", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s09);
+                this.columndgvMain_s10 = new global::System.Data.DataColumn("dgvMain_s10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s10);
+                this.columndgvMain_s11 = new global::System.Data.DataColumn("dgvMain_s11", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s11);
+                this.columndgvMain_s12 = new global::System.Data.DataColumn("dgvMain_s12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s12);
+                this.columndgvMain_s13 = new global::System.Data.DataColumn("dgvMain_s13", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s13);
+                this.columndgvMain_s14 = new global::System.Data.DataColumn("dgvMain_s14", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s14);
+                this.columndgvMain_s15 = new global::System.Data.DataColumn("dgvMain_s15", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s15);
+                this.columndgvMain_s16 = new global::System.Data.DataColumn("dgvMain_s16", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s16);
+                this.columndgvMain_s17 = new global::System.Data.DataColumn("dgvMain_s17", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s17);
+                this.columndgvMain_s18 = new global::System.Data.DataColumn("dgvMain_s18", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s18);
+                this.columndgvMain_s19 = new global::System.Data.DataColumn("dgvMain_s19", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s19);
+                this.columndgvMain_s20 = new global::System.Data.DataColumn("dgvMain_s20", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s20);
+                this.columndgvMain_d01 = new global::System.Data.DataColumn("dgvMain_d01", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d01);
+                this.columndgvMain_d02 = new global::System.Data.DataColumn("dgvMain_d02", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d02);
+                this.columndgvMain_d03 = new global::System.Data.DataColumn("dgvMain_d03", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d03);
+                this.columndgvMain_d04 = new global::System.Data.DataColumn("dgvMain_d04", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d04);
+                this.columndgvMain_d05 = new global::System.Data.DataColumn("dgvMain_d05", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d05);
+                this.columndgvMain_d06 = new global::System.Data.DataColumn("dgvMain_d06", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d06);
+                this.columndgvMain_d07 = new global::System.Data.DataColumn("dgvMain_d07", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d07);
+                this.columndgvMain_d08 = new global::System.Data.DataColumn("dgvMain_d08", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d08);
+                this.columndgvMain_d09 = new global::System.Data.DataColumn("dgvMain_d09", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d09);
+                this.columndgvMain_d10 = new global::System.Data.DataColumn("dgvMain_d10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d10);
+                this.columndgvMain_d11 = new global::System.Data.DataColumn("dgvMain_d11", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d11);
+                this.columndgvMain_d12 = new global::System.Data.DataColumn("dgvMain_d12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d12);
+                this.columndgvMain_d13 = new global::System.Data.DataColumn("dgvMain_d13", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d13);
+                this.columndgvMain_d14 = new global::System.Data.DataColumn("dgvMain_d14", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d14);
+                this.columndgvMain_d15 = new global::System.Data.DataColumn("dgvMain_d15", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d15);
+                this.columndgvMain_d16 = new global::System.Data.DataColumn("dgvMain_d16", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d16);
+                this.columndgvMain_d17 = new global::System.Data.DataColumn("dgvMain_d17", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d17);
+                this.columndgvMain_d18 = new global::System.Data.DataColumn("dgvMain_d18", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d18);
+                this.columndgvMain_d19 = new global::System.Data.DataColumn("dgvMain_d19", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d19);
+                this.columndgvMain_d20 = new global::System.Data.DataColumn("dgvMain_d20", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d20);
+                this.columndgvMain_dt02 = new global::System.Data.DataColumn("dgvMain_dt02", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_dt02);
+                this.columndgvMain_dt03 = new global::System.Data.DataColumn("dgvMain_dt03", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_dt03);
+                this.columndgvMain_dt04 = new global::System.Data.DataColumn("dgvMain_dt04", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_dt04);
+                this.columndgvMain_dt88 = new global::System.Data.DataColumn("dgvMain_dt88", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_dt88);
+                this.columndgvMain_s88 = new global::System.Data.DataColumn("dgvMain_s88", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s88);
+                this.columndgvMain_st = new global::System.Data.DataColumn("dgvMain_st", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_st);
+                this.columndgvMain_d88 = new global::System.Data.DataColumn("dgvMain_d88", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d88);
+                this.columndgvMain_s99 = new global::System.Data.DataColumn("dgvMain_s99", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_s99);
+                this.columndgvMain_d99 = new global::System.Data.DataColumn("dgvMain_d99", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_d99);
+                this.columndgvMain_dt99 = new global::System.Data.DataColumn("dgvMain_dt99", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndgvMain_dt99);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ckchtjbRow NewckchtjbRow() {
+                return ((ckchtjbRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ckchtjbRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ckchtjbRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new ckchtjbRowChangeEvent(((ckchtjbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new ckchtjbRowChangeEvent(((ckchtjbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new ckchtjbRowChangeEvent(((ckchtjbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new ckchtjbRowChangeEvent(((ckchtjbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveckchtjbRow(ckchtjbRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                Fprint ds = new Fprint();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ckchtjbDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
