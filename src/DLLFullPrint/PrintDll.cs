@@ -1,6 +1,5 @@
 using System.Data;
 using FastReport;
-using FastReport.Utils;
 using System.Windows.Forms;
 
 namespace DLLFullPrint

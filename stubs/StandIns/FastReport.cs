@@ -1,93 +1,81 @@
-// Stand-in for the FastReport report engine (namespace FastReport): not the real one.
-// A Report loads its template (.frx: a Dictionary of TableDataSource/Column and Parameter
-// elements), takes the data and the parameters, and Show displays the template's columns of the
-// rows and the parameters in a plain preview window.
-using System;
+// Stand-in for the FastReport report engine (namespaces FastReport, FastReport.Preview): not the real one.
+// A Report loads its template (.frx: a Dictionary of TableDataSource/Column and Parameter elements),
+// takes the data and the parameters; Prepare builds the template's columns (captioned by their Alias)
+// of the rows registered under the data source's name, and ShowPrepared puts that table and the
+// template's parameters into the Preview control.
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using FastReport.Preview;
 
 namespace FastReport
 {
-    public class Report : IDisposable
+    public class Report
     {
-        private readonly Dictionary<string, DataTable> data = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
-        private readonly Dictionary<string, object> parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, DataTable> data = new Dictionary<string, DataTable>();
+        private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
         private XElement template;
+        private DataTable prepared;
 
-        /// <summary>The preview window of the last Show, for the caller's own checks.</summary>
-        public Form Preview { get; private set; }
+        public PreviewControl Preview { get; set; }
 
         public void Load(string fileName)
         {
             template = XElement.Load(fileName);
         }
 
-        public void RegisterData(DataTable table, string name)
+        public void RegisterData(DataTable data, string name)
         {
-            data[name] = table;
+            this.data[name] = data;
         }
 
-        public void SetParameterValue(string name, object value)
+        public void SetParameterValue(string complexName, object value)
         {
-            if (!parameters.ContainsKey(name) && !TemplateParameters().Contains(name, StringComparer.OrdinalIgnoreCase))
-                throw new ArgumentException("The report has no parameter " + name);
-            parameters[name] = value;
+            parameters[complexName] = value;
         }
 
-        public object GetParameterValue(string name)
+        public bool Prepare()
+        {
+            XElement src = template.Descendants("TableDataSource").First();
+            List<XElement> cols = src.Elements("Column").ToList();
+            prepared = new DataTable((string)src.Attribute("Name"));
+            foreach (XElement c in cols) prepared.Columns.Add((string)c.Attribute("Alias") ?? (string)c.Attribute("Name"));
+            DataTable table;
+            if (data.TryGetValue((string)src.Attribute("ReferenceName") ?? (string)src.Attribute("Name"), out table))
+                foreach (DataRow r in table.Rows)
+                    prepared.Rows.Add(cols.Select(c => r[(string)c.Attribute("Name")]).ToArray());
+            return true;
+        }
+
+        public void ShowPrepared()
         {
             object v;
-            return parameters.TryGetValue(name, out v) ? v : null;
+            Preview.Show(prepared, template.Descendants("Parameter").Select(p => (string)p.Attribute("Name"))
+                .Select(n => n + ": " + (parameters.TryGetValue(n, out v) ? v : "")).ToArray());
+        }
+    }
+}
+
+namespace FastReport.Preview
+{
+    /// <summary>The prepared report: the parameters above, the rows below.</summary>
+    public class PreviewControl : UserControl
+    {
+        private readonly Label head = new Label { Name = "previewParameters", Dock = DockStyle.Top, AutoSize = true };
+        private readonly DataGridView grid = new DataGridView { Name = "previewRows", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+
+        public PreviewControl()
+        {
+            Controls.Add(grid);
+            Controls.Add(head);
         }
 
-        private IEnumerable<string> TemplateParameters()
+        internal void Show(DataTable rows, string[] parameters)
         {
-            return template == null ? Enumerable.Empty<string>() : template.Descendants("Parameter").Select(p => (string)p.Attribute("Name"));
-        }
-
-        /// <summary>The rows of the template's data source, with only the template's columns, in its order.</summary>
-        public DataTable GetRenderedTable()
-        {
-            if (template == null) throw new InvalidOperationException("No report template is loaded.");
-            XElement src = template.Descendants("TableDataSource").First();
-            string name = (string)src.Attribute("ReferenceName") ?? (string)src.Attribute("Name");
-            DataTable table;
-            if (!data.TryGetValue(name, out table)) throw new InvalidOperationException("No data registered as " + name);
-            DataTable outTable = new DataTable(name);
-            List<string> cols = src.Elements("Column").Select(c => (string)c.Attribute("Name")).ToList();
-            foreach (string c in cols) outTable.Columns.Add((string)src.Elements("Column").First(x => (string)x.Attribute("Name") == c).Attribute("Alias") ?? c);
-            foreach (DataRow r in table.Rows)
-                outTable.Rows.Add(cols.Select(c => table.Columns.Contains(c) ? r[c] : DBNull.Value).ToArray());
-            return outTable;
-        }
-
-        public void Show()
-        {
-            Form f = new Form();
-            f.Text = (string)template.Attribute("ReportName") ?? "Preview";
-            f.Size = new Size(900, 600);
-            DataGridView grid = new DataGridView();
-            grid.Dock = DockStyle.Fill;
-            grid.ReadOnly = true;
-            grid.AllowUserToAddRows = false;
-            grid.DataSource = GetRenderedTable();
-            Label head = new Label();
-            head.Dock = DockStyle.Top;
-            head.AutoSize = true;
-            head.Text = string.Join("    ", TemplateParameters().Select(p => p + ": " + GetParameterValue(p)).ToArray());
-            f.Controls.Add(grid);
-            f.Controls.Add(head);
-            Preview = f;
-            f.Show();
-        }
-
-        public void Dispose()
-        {
-            if (Preview != null) Preview.Dispose();
+            head.Text = string.Join("\n", parameters);
+            grid.DataSource = rows;
         }
     }
 }
