@@ -37,7 +37,7 @@ namespace MivoVex.UI
             ArrayList al = new ArrayList();
             // Outbound lines are removed when their s19 matches no inbound line's s19. This runs
             // before the totals are summed, so removed lines are never counted.
-            al.Add("delete * from t_05b where d20=0 and s19 not in (select s19 from t_05b where d20=1)");
+            al.Add("delete from t_05b where d20=0 and s19 not in (select s19 from t_05b where d20=1)");
             // DoEvents lets the disabled form repaint between steps.
             SharedLibrary.Sub.ExeSqlNonQuery(al); al.Clear(); Application.DoEvents();
 
@@ -45,7 +45,7 @@ namespace MivoVex.UI
             // All inbound lines are loaded once and summed in memory for each document, instead of
             // querying once per document.
             DataTable dtr = SharedLibrary.Sub.GetDt("select * from t_05b where d20=1");
-            for (int i = 0; i < alsid.Count - 1; i++)
+            for (int i = 0; i < alsid.Count; i++)
             {
                 decimal tl = 0, dj = 0, zj = 0, dzj = 0, hl = 0, rz = 0, yh = 0;
                 string tls = "", zjs = "", djs = "", dzjs = "", hls = "", rzs = "", yhs = "";
@@ -75,7 +75,7 @@ namespace MivoVex.UI
 
             alsid = DataGridHelper.GetStrLst("select distinct sid from t_05 where d20=0", 1);
             dtr = SharedLibrary.Sub.GetDt("select * from t_05b where d20=0");
-            for (int i = 0; i < alsid.Count - 1; i++)
+            for (int i = 0; i < alsid.Count; i++)
             {
                 decimal tl = 0, dj = 0, zj = 0, dzj = 0, hl = 0, rz = 0, yh = 0;
                 string tls = "", zjs = "", djs = "", dzjs = "", hls = "", rzs = "", yhs = "";

@@ -582,7 +582,7 @@ namespace MivoVex.UI
                     return;
                 }
 
-                if (SharedLibrary.Sub.Exist(string.Format("select count(s19) from tb_05 where i99=0 and s19='{0}'", SqlText(DgvLb["mc", DgvLb.CurrentRow.Index].Value.ToString()))))
+                if (SharedLibrary.Sub.Exist(string.Format("select count(s08) from t_05 where s08='{0}'", SqlText(DgvLb["mc", DgvLb.CurrentRow.Index].Value.ToString()))))
                 {
                     MessageBox.Show("此用户已经在系统中录入过单据，为保证数据的完整性和准确性，所以不能删除！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
