@@ -160,8 +160,8 @@ namespace MivoVex.UI
 
                 if (txts02.Text.Trim() != txts02.Tag.ToString().Trim())
                 {
-                    strSqlList.Add(string.Format("update t_05b set s06='{0}' where s06='{1}'",
-                        SqlText(txts02.Text.Trim()), SqlText(txts02.Tag.ToString().Trim())));//更新单据中的仓位名称
+                    strSqlList.Add(string.Format("update t_05b set s06='{0}' where s06='{1}' and s05='{2}'",
+                        SqlText(txts02.Text.Trim()), SqlText(txts02.Tag.ToString().Trim()), SqlText(txts01.Text.Trim())));//更新单据中的仓位名称
                 }
             }
 
@@ -605,10 +605,10 @@ namespace MivoVex.UI
                 dgvCw.CurrentRow.Cells["dgvDetail_s02_cw"].EditedFormattedValue.ToString().Trim() == txts02.Text &&
                 txts02.Text == txts02.Tag.ToString())
             {
-                // Deleting is allowed only while no document in t_05b names this location in s06.
-                if (!DataGridHelper.Exist(string.Format("select top 1 id from t_05b where s06='{0}'", SqlText(txts02.Text.Trim()))))
+                // Deleting is allowed only while no document in t_05b names this location of this warehouse.
+                if (!DataGridHelper.Exist(string.Format("select top 1 id from t_05b where s06='{0}' and s05='{1}'", SqlText(txts02.Text.Trim()), SqlText(txts01.Text.Trim()))))
                 {
-                    strSqlList.Add(string.Format("delete from t_05c where s02='{0}' and d01=2", SqlText(txts02.Text.Trim())));
+                    strSqlList.Add(string.Format("delete from t_05c where s02='{0}' and d01=2 and s01='{1}'", SqlText(txts02.Text.Trim()), SqlText(txts01.Text.Trim())));
 
                     if (SharedLibrary.Sub.ExeSqlNonQuery(strSqlList) == 1)
                     {

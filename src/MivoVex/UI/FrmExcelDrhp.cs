@@ -600,7 +600,7 @@ namespace MivoVex.UI
                                 if (!SharedLibrary.Sub.Exist(string.Format("select count(sid) from t_01 where sid='{0}'", strtm)))
                                 {
                                     lstStr.Clear();                                    
-                                    lstStr.Add(string.Format("INSERT INTO T_01(sid,S01,S02,S03,S08,S09,s10,s11,s12,s13,s20,d04,d11,d12,d13) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}',{11},{12},{13},{14})", strtm, strbm, strpm, strgg, strlb, strkh, strwzz1, strwzz2, strwzz3, strbz, strjzfs, decjg, decszz1, decszz2, decszz3));
+                                    lstStr.Add(string.Format("INSERT INTO T_01(sid,S01,S02,S03,S08,S09,s11,s12,s13,s10,s20,d04,d11,d12,d13) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}',{11},{12},{13},{14})", strtm, strbm, strpm, strgg, strlb, strkh, strwzz1, strwzz2, strwzz3, strbz, strjzfs, decjg, decszz1, decszz2, decszz3));
                                     SharedLibrary.Sub.ExeSqlNonQuery(lstStr);
                                     n_chgl++;
                                     dgv.Rows[i].Cells[0].Tag = "1";
@@ -615,7 +615,7 @@ namespace MivoVex.UI
                             else
                             {
                                 lstStr.Clear();                               
-                                lstStr.Add(string.Format("INSERT INTO T_01(sid,S01,S02,S03,S08,S09,s10,s11,s12,s13,s20,d04,d11,d12,d13) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}',{11},{12},{13},{14})", strtm, strbm, strpm, strgg, strlb, strkh, strwzz1, strwzz2, strwzz3, strbz, strjzfs, decjg, decszz1, decszz2, decszz3));
+                                lstStr.Add(string.Format("INSERT INTO T_01(sid,S01,S02,S03,S08,S09,s11,s12,s13,s10,s20,d04,d11,d12,d13) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}',{11},{12},{13},{14})", strtm, strbm, strpm, strgg, strlb, strkh, strwzz1, strwzz2, strwzz3, strbz, strjzfs, decjg, decszz1, decszz2, decszz3));
                                 SharedLibrary.Sub.ExeSqlNonQuery(lstStr);
                                 n_chgl++;
                                 dgv.Rows[i].Cells[0].Tag = "1";
