@@ -168,9 +168,9 @@ namespace MivoVex.UI
                 mdgv.Visible = false;
                 for (int i = 0; i < arrTb02.Length; i++)
                 {
-                    // The opening column comes from DataGridHelper.khqk with the end date and 0.
+                    // The opening column comes from DataGridHelper.khqk with the start date and 0.
                     // It is added in full to the closing balance below.
-                    decimal sq = DataGridHelper.khqk(tb05, arrTb02[i]["s01"].ToString().Trim(), dtTo.Value, 0);
+                    decimal sq = DataGridHelper.khqk(tb05, arrTb02[i]["s01"].ToString().Trim(), dtFrom.Value, 0);
                     decimal bc1 = 0;
                     decimal bc2 = 0;
                     decimal bc3 = 0;
@@ -202,8 +202,8 @@ namespace MivoVex.UI
                         }
                         else if (arr[j]["s19"].ToString().Trim() == "本单免费")
                         {
-                            // A free order raises only the discount, so it lowers the closing
-                            // balance by d09.
+                            // A free order is charged and discounted by d09, so it nets to zero.
+                            bc1 += System.Convert.ToDecimal(arr[j]["d09"].ToString().Trim());
                             bc3 += System.Convert.ToDecimal(arr[j]["d09"].ToString().Trim());
                         }
                         else if (arr[j]["s19"].ToString().Trim() == "收款登记")

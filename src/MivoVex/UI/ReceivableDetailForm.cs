@@ -171,7 +171,7 @@ namespace MivoVex.UI
             {
                 for (int i = 0; i < dr_c.Length; i++)//主表循环
                 {
-                    decimal qc = DataGridHelper.khqk(dt_l, dr_c[i]["s01"].ToString().Trim(), dtTo.Value, 0);//客户期初数量
+                    decimal qc = DataGridHelper.khqk(dt_l, dr_c[i]["s01"].ToString().Trim(), dtFrom.Value, 0);//客户期初数量
 
                     decimal bqzj = 0;
                     decimal bqys = 0;
