@@ -150,6 +150,102 @@ namespace MivoVex.Tests
                 .Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
         }
 
+        /// <summary>Answers the next file dialog (under Mono a form of its own): types the path and clicks Save / Open.</summary>
+        private static void OnFileDialog(string path, string button)
+        {
+            Ui.OnDialog<Form>(f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// The Access panel (CnDbType 0) on this job's folder, also the working folder: the code's default book
+        /// folder D:\zb is relative to it off Windows, and the file dialogs start there.
+        /// </summary>
+        private static void OnLocalPanel(Action<FrmZbgl, string> job)
+        {
+            Ui.NewBook();
+            string books = Ui.NewAppPath + "books" + Path.DirectorySeparatorChar, cwd = Environment.CurrentDirectory;
+            Directory.CreateDirectory(books);
+            File.WriteAllText(Ui.NewAppPath + "belbenor.ocx", "empty book");
+            Environment.CurrentDirectory = Ui.NewAppPath;
+            AppConfig.CnDbType = 0;
+            try { job(Start(), books); }
+            finally { AppConfig.CnDbType = 1; AppConfig.dateStr = "'"; Environment.CurrentDirectory = cwd; }
+        }
+
+        private static void AddLocalBook(FrmZbgl zbgl, string item)
+        {
+            Ui.Find<Button>(zbgl, "bt_zj").PerformClick();
+            ContextMenuStrip menu = (ContextMenuStrip)typeof(FrmZbgl).GetField("menu_zjzb", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(zbgl);
+            menu.Items[item].PerformClick();
+        }
+
+        [Fact]
+        public void ALocalBookIsMadeFromTheTemplateAndImportedOnlyOnce()
+        {
+            Ui.Run(() => OnLocalPanel((zbgl, books) =>
+            {
+                OnFileDialog(books + "新账本.kis", "Save");
+                AddLocalBook(zbgl, "新建一个空的账本ToolStripMenuItem");
+                // the name is cut at the last '\' of the path, so off Windows it is the whole path without .kis
+                string name = books + "新账本";
+                Assert.Equal("empty book", File.ReadAllText("D:\\zb\\仓储账本.kis"));
+                Assert.Equal("empty book", File.ReadAllText(name + ".kis"));
+                Assert.Equal(name, Ui.Find<ComboBox>(zbgl, "cmbzbName").SelectedItem);
+                Assert.Equal(name + ".kis", Ui.Find<TextBox>(zbgl, "txtZbPath").Text);
+
+                OnFileDialog(name + ".kis", "Open");
+                Ui.OnMessage("OK");
+                AddLocalBook(zbgl, "导入一个本机上的已有账本ToolStripMenuItem");
+                Assert.Equal(string.Format("小贴士: 已经有名称为【{0}】的账本存在，请更改账本名称！", name), Ui.Messages.Single());
+
+                File.Delete(name + ".kis");
+                Ui.OnMessage("OK");
+                Ui.Find<Button>(zbgl, "bt_dkzb").PerformClick();
+                Assert.Contains("小贴士: 系统找不到当前账本名称对应的账本文件,请检查账本文件是否被移动,改名,或者是删除了!", Ui.Messages);
+                zbgl.Close();
+                Assert.Equal(new[] { "仓储账本", name }, Books(Start(), "cmbzbName"));
+            }));
+        }
+
+        [Fact]
+        public void ALocalBookIsRenamedAndRemovedInTheList()
+        {
+            Ui.Run(() => OnLocalPanel((zbgl, books) =>
+            {
+                OnFileDialog(books + "b.kis", "Save");
+                AddLocalBook(zbgl, "新建一个空的账本ToolStripMenuItem");
+                OnInputBox(() => "仓储账本");
+                Ui.OnMessage("OK");
+                OnInputBox(() => "二号账本");
+                Ui.OnMessage("OK");
+                Click(Ui.Find<LinkLabel>(zbgl, "lkbt_upzbName"));
+                Click(Ui.Find<LinkLabel>(zbgl, "lkbt_upzbName"));
+                Assert.Equal(new[] { "仓储账本", "二号账本" }, Books(zbgl, "cmbzbName"));
+                Assert.Equal(books + "b.kis", Ui.Find<TextBox>(zbgl, "txtZbPath").Text);
+
+                OnInputBox(() => DateTime.Now.AddMinutes(1).ToString("HHmm"));
+                Ui.OnMessage("OK");
+                OnInputBox(() => DateTime.Now.ToString("HHmm"));
+                Ui.OnMessage("OK");
+                Ui.Find<Button>(zbgl, "bt_sc").PerformClick();
+                Ui.Find<Button>(zbgl, "bt_sc").PerformClick();
+                Assert.Equal(new[]
+                {
+                    "小贴士: 系统中已经存在名称为：【仓储账本】的账本！请重新更换新的账本名称再进行操作！",
+                    "小贴士: 账本：【" + books + "b】已被成功更名为：【二号账本】！",
+                    "小贴士: 您输入的密码不正确或取消了此操作，账本未被删除！",
+                    "小贴士: 账本【二号账本】已被成功删除！"
+                }, Ui.Messages);
+                Assert.True(File.Exists(books + "b.kis"));
+                zbgl.Close();
+                Assert.Equal(new[] { "仓储账本" }, Books(Start(), "cmbzbName"));
+            }));
+        }
+
         [Fact]
         public void LoggingInToAnOlderBookBringsItUpToTheSchema()
         {
