@@ -66,7 +66,7 @@ namespace MivoVex.UI
                 dgv.Rows.Add();
                 // Rows.Add inserts directly above the new-row placeholder, so the added row sits
                 // at NewRowIndex - 1.
-                dgv["dgvMain_sid", dgv.NewRowIndex - 1].Value = cs[0].ToString().Trim();//单据编码
+                dgv["dgvMain_SID", dgv.NewRowIndex - 1].Value = cs[0].ToString().Trim();//单据编码
                 dgv["dgvMain_dt01", dgv.NewRowIndex - 1].Value = cs[1].ToString().Trim();//单据日期
                 dgv["dgvMain_s01", dgv.NewRowIndex - 1].Value = cs[2].ToString().Trim();//客户名称
                 dgv["dgvMain_s02", dgv.NewRowIndex - 1].Value = cs[3].ToString().Trim();//地址
@@ -106,7 +106,7 @@ namespace MivoVex.UI
                 if (dgv.CurrentRow.Index != -1)
                 {
                     //修改一行数据
-                    dgv["dgvMain_sid", dgv.CurrentRow.Index].Value = cs[0].ToString().Trim();//单据编码
+                    dgv["dgvMain_SID", dgv.CurrentRow.Index].Value = cs[0].ToString().Trim();//单据编码
                     dgv["dgvMain_dt01", dgv.CurrentRow.Index].Value = cs[1].ToString().Trim();//单据日期
                     dgv["dgvMain_s01", dgv.CurrentRow.Index].Value = cs[2].ToString().Trim();//客户名称
                     dgv["dgvMain_s02", dgv.CurrentRow.Index].Value = cs[3].ToString().Trim();//地址
