@@ -169,5 +169,246 @@ namespace MivoVex.Tests
                 Assert.Equal("客户甲 - 15.00 38.00", string.Join(" ", list["dgvMain_s01", r].Value, list["dgvMain_s09", r].Value, list["dgvMain_d01", r].Value, list["dgvMain_d09", r].Value));
             });
         }
+
+        [Fact]
+        public void AnEmptyCustomerALineWithoutGoodsOrQuantityAreRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                Ui.OnDialog<InboundOrderEditForm>(f =>
+                {
+                    DataGridView g = Ui.Find<DataGridView>(f, "dgvDetail");
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbBC").PerformClick();
+                    Enter(f, "客户甲", ("HP001", 0, 0, 1));
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbBC").PerformClick();
+                    g["dgvDetail_d01", 0].Value = "3";
+                    g["dgvDetail_d01", g.Rows.Add()].Value = "2";
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbBC").PerformClick();
+                    Assert.True(Ui.Item(f, "tsbBC").Enabled);
+                    Ui.Item(f, "tsbExit").PerformClick();
+                });
+                Ui.Item(OpenList(mdi), "tsbZJ").PerformClick();
+                Assert.Equal(new[] { "小贴士: 【客户名称】为必填项，不能为空，请选择客户！", "小贴士: 第1行货品【HP001】的数量不能为空，并且必须大于0！", "小贴士: 第2行没有选择货品，请选择货品或者删除该行！" }, Ui.Messages);
+                Assert.Equal("0", Sub.GetOneStr("select count(id) from T_05"));
+            });
+        }
+
+        [Fact]
+        public void ViewAnOrderEditItAndAnApprovedOrderIsNotEdited()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                FrmRK rk = OpenList(mdi);
+                string sid = Save(rk, "客户甲", ("HP001", 10, 0, 20));
+                DataGridView list = Ui.Find<DataGridView>(rk, "dgvMain");
+                Ui.OnDialog<InboundOrderEditForm>(f =>
+                {
+                    DataGridView g = Ui.Find<DataGridView>(f, "dgvDetail");
+                    Assert.True(g.ReadOnly);
+                    Assert.Equal("HP001 10.00", g["dgvDetail_s01", 0].Value + " " + g["dgvDetail_d01", 0].Value);
+                    Ui.Item(f, "tsbXG").PerformClick();
+                    g["dgvDetail_d01", 0].Value = "7";
+                    Ui.Item(f, "tsbBC").PerformClick();
+                    Ui.Item(f, "tsbSh").PerformClick();
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbXG").PerformClick();
+                    Assert.True(g.ReadOnly);
+                    Ui.Item(f, "tsbExit").PerformClick();
+                });
+                list.CurrentCell = list["dgvMain_s01", RowOf(list, sid)];
+                Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(3, RowOf(list, sid)));
+                Assert.Equal("7", Sub.GetOneStr("select d01 from T_05B where sid='" + sid + "'"));
+                Assert.Equal("7 超级管理员", Sub.GetOneStr("select d01 from T_05") + " " + Sub.GetOneStr("select s09 from T_05"));
+                Assert.Equal("7.00 超级管理员", list["dgvMain_d01", RowOf(list, sid)].Value + " " + list["dgvMain_s09", RowOf(list, sid)].Value);
+                Assert.Equal("小贴士: 单据：" + sid + "已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", Ui.Messages.Single());
+            });
+        }
+
+        [Fact]
+        public void UnapproveAndDeleteInTheEditor()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                string sid = ReceiveGoods(mdi, "客户甲", ("HP001", 10, 0, 20));
+                FrmRK rk = OpenList(mdi);
+                DataGridView list = Ui.Find<DataGridView>(rk, "dgvMain");
+                Assert.Equal("超级管理员", list["dgvMain_s09", RowOf(list, sid)].Value);
+                Assert.Equal("1", Sub.GetOneStr("select d19 from T_05B"));
+                Ui.OnDialog<InboundOrderEditForm>(f =>
+                {
+                    Ui.Item(f, "tsbFsh").PerformClick();
+                    Assert.Equal("-", list["dgvMain_s09", RowOf(list, sid)].Value);
+                    Assert.Equal("0", Sub.GetOneStr("select d19 from T_05B"));
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbSC").PerformClick();
+                });
+                list.CurrentCell = list["dgvMain_s01", RowOf(list, sid)];
+                Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(3, RowOf(list, sid)));
+                Assert.Equal(1, list.Rows.Count);
+                Assert.Equal("0 0", Sub.GetOneStr("select count(id) from T_05") + " " + Sub.GetOneStr("select count(id) from T_05B"));
+            });
+        }
+
+        [Fact]
+        public void BatchApproveAndUnapproveButNotAnOrderWithGoodsOut()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                FrmRK rk = OpenList(mdi);
+                string a = Save(rk, "客户甲", ("HP001", 10, 0, 20)), b = Save(rk, "客户乙", ("HP002", 5, 12, 0));
+                Tick(rk, a, b);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(rk, "tsbSh").PerformClick();
+                Assert.Equal("0 2", Sub.GetOneStr("select count(id) from T_05 where s09='-'") + " " + Sub.GetOneStr("select count(id) from T_05B where d19=1"));
+                Sub.ExeSqlNonQuery(new ArrayList { "insert into T_05B (sid,s18,s19,s20,st,d20) values ('CK2401010001','" + a + "','x','吨/天','x',0)" });
+                Tick(rk, a, b);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(rk, "tsbFsh").PerformClick();
+                Assert.Equal(b, Sub.GetOneStr("select sid from T_05 where s09='-'"));
+                Assert.Equal("1", Sub.GetOneStr("select count(id) from T_05B where d19=1 and d20=1"));
+                Assert.Contains("小贴士: 操作完成，执行结果如下：\r\n\r\n您勾选的2张单据，已经全部被成功审核了！", Ui.Messages);
+                Assert.Contains("您勾选的2张单据，已经成功反审核了1张", Ui.Messages.Last());
+            });
+        }
+
+        [Fact]
+        public void BatchDeleteKeepsApprovedOrdersAndOrdersWithGoodsOut()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                string approved = ReceiveGoods(mdi, "客户甲", ("HP001", 1, 0, 1));
+                FrmRK rk = OpenList(mdi);
+                string free = Save(rk, "客户甲", ("HP001", 2, 0, 2)), outed = Save(rk, "客户乙", ("HP002", 3, 3, 0));
+                Sub.ExeSqlNonQuery(new ArrayList { "insert into T_05B (sid,s18,s19,s20,st,d20) values ('CK2401010001','" + outed + "','x','吨/天','x',0)" });
+                Tick(rk, approved, free, outed);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(rk, "tsbSC").PerformClick();
+                Assert.Equal("0", Sub.GetOneStr("select count(id) from T_05 where sid='" + free + "'") + Sub.GetOneStr("select count(id) from T_05B where sid='" + free + "'").Replace("0", ""));
+                Assert.Equal("2 2", Sub.GetOneStr("select count(id) from T_05") + " " + (Ui.Find<DataGridView>(rk, "dgvMain").Rows.Count - 1));
+                Assert.Equal("小贴士: 操作完成，执行结果如下：\r\n\r\n您勾选了3张单据！\r\n已经成功删除了1张！\r\n有1张因为已经被审核了所以没有被删除！\r\n有1张因为入库的这些货品已经了出库或者保存了出库单正准备出库，所以没有被删除！", Ui.Messages.Last());
+            });
+        }
+
+        [Fact]
+        public void SearchByKeywordAndApproval()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                string a = ReceiveGoods(mdi, "客户甲", ("HP001", 1, 0, 1));
+                FrmRK rk = OpenList(mdi);
+                string b = Save(rk, "客户乙", ("HP002", 2, 2, 0));
+                DataGridView list = Ui.Find<DataGridView>(rk, "dgvMain");
+                Ui.Find<TextBox>(rk, "txtKeywords").Text = "客户乙";
+                Ui.Find<Button>(rk, "btn_search").PerformClick();
+                Assert.Equal(b, list.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["dgvMain_sid"].Value);
+                Ui.Find<TextBox>(rk, "txtKeywords").Text = "";
+                Ui.Find<ComboBox>(rk, "cmbTjfw").SelectedItem = "已审核";
+                Ui.Find<Button>(rk, "btn_search").PerformClick();
+                Assert.Equal(a, list.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["dgvMain_sid"].Value);
+                Assert.Equal("共1行", Ui.Item(rk, "ssMain_lbl6").Text);
+            });
+        }
+
+        [Fact]
+        public void ExportTheListAndTheLinesOfAnOrder()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                string sid = ReceiveGoods(mdi, "客户甲", ("HP001", 10, 0, 20), ("HP002", 5, 12, 0));
+                FrmRK rk = OpenList(mdi);
+                DataGridView list = Ui.Find<DataGridView>(rk, "dgvMain");
+                list.CurrentCell = list["dgvMain_s01", RowOf(list, sid)];
+                Raise(list, "OnCellClick", new DataGridViewCellEventArgs(3, RowOf(list, sid)));
+                string dir = Ui.NewAppPath;
+                SaveAs(dir + "list.xls");
+                Ui.Item(rk, "tsbDc_danlst").PerformClick();
+                SaveAs(dir + "lines.xls");
+                Ui.Item(rk, "tsbDc_dandetail").PerformClick();
+                Assert.Contains(sid, File.ReadAllText(dir + "list.xls", System.Text.Encoding.Default));
+                string lines = File.ReadAllText(dir + "lines.xls", System.Text.Encoding.Default);
+                Assert.Contains("单据：" + sid + " 的详细信息", lines);
+                Assert.Contains("钢板", lines);
+                Assert.Contains("纸箱", lines);
+            });
+        }
+
+        [Fact]
+        public void RightClickCopiesACell()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                string sid = ReceiveGoods(mdi, "客户甲", ("HP001", 1, 0, 1));
+                DataGridView list = Ui.Find<DataGridView>(OpenList(mdi), "dgvMain");
+                list.CurrentCell = list["dgvMain_SID", RowOf(list, sid)];
+                Raise(list, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(1, RowOf(list, sid), 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)));
+                ToolStripItem copy = list.CurrentCell.ContextMenuStrip.Items["menu01"];
+                Assert.Equal("复制【" + sid + "】", copy.Text);
+                copy.PerformClick();
+                Assert.Equal(sid, Clipboard.GetText());
+            });
+        }
+
+        [Fact]
+        public void ApprovingWithoutTheRightIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                FrmRK rk = OpenList(mdi);
+                string sid = Save(rk, "客户甲", ("HP001", 1, 0, 1));
+                Sub.ExeSqlNonQuery(new ArrayList { "update tb_06b set i08=1 where s04='001' and i20=3" });
+                Tick(rk, sid);
+                Ui.OnMessage("OK");
+                Ui.Item(rk, "tsbSh").PerformClick();
+                Assert.StartsWith("小贴士: 您没有执行此操作的权限", Ui.Messages.Single());
+                Assert.Equal("-", Sub.GetOneStr("select s09 from T_05"));
+            });
+        }
+
+        [Fact]
+        public void TheInboundDetailReportSearchesAndExportsWithEachValueInItsColumn()
+        {
+            Ui.Run(() =>
+            {
+                FrmMDI mdi = BookLoginTests.StartAndLogIn();
+                SeedBaseData();
+                string sid = ReceiveGoods(mdi, "客户甲", ("HP001", 10, 0, 20), ("HP002", 5, 12, 0));
+                Ui.Item(mdi, "入库统计报表ToolStripMenuItem").PerformClick();
+                InboundDetailForm f = Ui.Open<InboundDetailForm>();
+                DataGridView g = Ui.Find<DataGridView>(f, "dgvDetail");
+                Ui.Find<ComboBox>(f, "cmbHpbm").Text = "HP002";
+                Ui.Find<ComboBox>(f, "gxfHpbm").SelectedItem = "等于";
+                Ui.Find<Button>(f, "btn_search").PerformClick();
+                Assert.Equal(2, g.Rows.Count);
+                Assert.Equal(sid + " HP002 0.80 0.00 " + Sub.GetOneStr("select st from T_05B where s01='HP002'"),
+                    string.Join(" ", new[] { "sid", "s01", "d04", "d05", "st" }.Select(c => g["dgvDetail_" + c, 0].Value)));
+                SaveAs(Ui.NewAppPath + "detail.xls");
+                Ui.Item(f, "tsbDc").PerformClick();
+                Assert.Contains("HP002\t纸箱", File.ReadAllText(Ui.NewAppPath + "detail.xls", System.Text.Encoding.Default));
+            });
+        }
     }
 }

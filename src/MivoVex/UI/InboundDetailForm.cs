@@ -988,6 +988,7 @@ namespace MivoVex.UI
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Sl, Convert.ToDecimal(oleReader["d01"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Sl, Convert.ToDecimal(oleReader["d02"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Sl, Convert.ToDecimal(oleReader["d03"])); row.Cells.Add(cell);
+                    cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Dj, Convert.ToDecimal(oleReader["d04"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(oleReader["d05"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(oleReader["d06"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(oleReader["d07"])); row.Cells.Add(cell);
@@ -1034,6 +1035,7 @@ namespace MivoVex.UI
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Sl, Convert.ToDecimal(sqlReader["d01"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Sl, Convert.ToDecimal(sqlReader["d02"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Sl, Convert.ToDecimal(sqlReader["d03"])); row.Cells.Add(cell);
+                    cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Dj, Convert.ToDecimal(sqlReader["d04"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(sqlReader["d05"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(sqlReader["d06"])); row.Cells.Add(cell);
                     cell = new DataGridViewTextBoxCell(); cell.Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(sqlReader["d07"])); row.Cells.Add(cell);
