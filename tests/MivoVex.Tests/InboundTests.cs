@@ -84,11 +84,6 @@ namespace MivoVex.Tests
             return sid;
         }
 
-        private static DataTable Rows(string sql)
-        {
-            return Sub.GetDt(sql);
-        }
-
         private static int RowOf(DataGridView g, string sid)
         {
             return g.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && (r.Cells["dgvMain_sid"].Value ?? "").ToString() == sid).Index;
@@ -142,14 +137,14 @@ namespace MivoVex.Tests
 
                 Assert.Equal("城东路1号", address);
                 Assert.Equal("RK" + DateTime.Now.ToString("yyMMdd") + "0001", sid);
-                DataRow h = Rows("select * from T_05").Rows.Cast<DataRow>().Single();
+                DataRow h = Sub.GetDt("select * from T_05").Rows.Cast<DataRow>().Single();
                 Assert.Equal(sid, h["sid"]);
                 Assert.Equal("客户甲 城东路1号 张三 超级管理员 - 全部记入应收款", string.Join(" ", h["s01"], h["s02"], h["s04"], h["s08"], h["s09"], h["s19"]));
                 Assert.Equal("1 15 12 20 30 8 38 10", string.Join(" ", new[] { "d20", "d01", "d02", "d03", "d05", "d06", "d09", "d10" }.Select(c => Convert.ToDecimal(h[c]))));
                 string st = h["st"].ToString();
                 Assert.Equal("B" + DateTime.Now.ToString("yyyyMMdd") + "00011", st);
 
-                DataTable lines = Rows("select * from T_05B order by st");
+                DataTable lines = Sub.GetDt("select * from T_05B order by st");
                 Assert.Equal(2, lines.Rows.Count);
                 DataRow l1 = lines.Rows[0], l2 = lines.Rows[1];
                 Assert.Equal("B" + DateTime.Now.ToString("yyyyMMdd") + "000100011", l1["st"]);
@@ -299,7 +294,7 @@ namespace MivoVex.Tests
                 Ui.OnMessage("OK");
                 Ui.OnMessage("OK");
                 Ui.Item(rk, "tsbSC").PerformClick();
-                Assert.Equal("0", Sub.GetOneStr("select count(id) from T_05 where sid='" + free + "'") + Sub.GetOneStr("select count(id) from T_05B where sid='" + free + "'").Replace("0", ""));
+                Assert.Equal("0 0", Sub.GetOneStr("select count(id) from T_05 where sid='" + free + "'") + " " + Sub.GetOneStr("select count(id) from T_05B where sid='" + free + "'"));
                 Assert.Equal("2 2", Sub.GetOneStr("select count(id) from T_05") + " " + (Ui.Find<DataGridView>(rk, "dgvMain").Rows.Count - 1));
                 Assert.Equal("小贴士: 操作完成，执行结果如下：\r\n\r\n您勾选了3张单据！\r\n已经成功删除了1张！\r\n有1张因为已经被审核了所以没有被删除！\r\n有1张因为入库的这些货品已经了出库或者保存了出库单正准备出库，所以没有被删除！", Ui.Messages.Last());
             });
