@@ -100,12 +100,17 @@ namespace MivoVex.Tests
             foreach (string sid in sids) g["dgvMain_chk", RowOf(g, sid)].Value = true;
         }
 
-        /// <summary>Answers the next save-file dialog with path.</summary>
+        /// <summary>Answers the next save-file dialog with path, and the question that follows it with No.</summary>
         private static void SaveAs(string path)
         {
             Ui.OnDialog<Form>(f =>
             {
-                f.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                // Mono's file dialog refuses to save while the folder it shows does not exist (it starts in the
+                // folder it remembers per user, or ~/Desktop), even for a full path: go to the target folder first.
+                Control view = f.Controls.Cast<Control>().Single(c => c.GetType().Name == "MWFFileView");
+                view.GetType().GetMethod("ChangeDirectory", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(object), typeof(string) }, null)
+                    .Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
+                f.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.GetFileName(path);
                 f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
             });
             Ui.OnMessage("No");
