@@ -26,14 +26,14 @@ namespace MivoVex.Tests
             }
         }
 
-        /// <summary>Customers 客户甲/客户乙, goods HP001/HP002, warehouses 一号库/二号库 with location A1.</summary>
+        /// <summary>Customers 客户A/客户B, goods HP001/HP002, warehouses 1号库/2号库 with location A1.</summary>
         internal static void SeedBase()
         {
-            foreach (string kh in new[] { "客户甲", "客户乙" })
+            foreach (string kh in new[] { "客户A", "客户B" })
                 Exec("insert into t_02 (s01,s02,s03,s04,d20,d99) values (@p0,@p1,@p2,@p3,0,0)", kh, kh + "地址", "0571-1", kh + "联系人");
             Exec("insert into t_01 (sid,s01,s02,s03,s08,s20,d04,d99) values ('','HP001','钢板','2mm','金属','吨/天',2,0)");
             Exec("insert into t_01 (sid,s01,s02,s03,s08,s20,d04,d99) values ('','HP002','铝锭','A00','金属','吨/天',3,0)");
-            foreach (string ck in new[] { "一号库", "二号库" })
+            foreach (string ck in new[] { "1号库", "2号库" })
             {
                 Exec("insert into t_05c (s01,d01,d02,d99) values (@p0,1,0,0)", ck);
                 Exec("insert into t_05c (s01,s02,d01,d02,d99) values (@p0,'A1',2,0,0)", ck);
@@ -76,7 +76,7 @@ namespace MivoVex.Tests
             Exec("update tb_06b set " + right + "=1 where s04='001' and i20=@p0", item);
         }
 
-        /// <summary>Answers the next save-file dialog with path and clicks its save button.</summary>
+        /// <summary>Answers the next save-file dialog with path and clicks its save button, then declines to open the file.</summary>
         internal static void SaveAs(string path)
         {
             Ui.OnDialog<Form>(f =>
@@ -86,6 +86,7 @@ namespace MivoVex.Tests
                 ((ComboBox)field("fileNameComboBox")).Text = path;
                 ((Button)field("openSaveButton")).PerformClick();
             });
+            Ui.OnMessage("No");
         }
 
         internal static string TempFile()
@@ -139,6 +140,16 @@ namespace MivoVex.Tests
             Ui.Item(f, "tsbXzhp").PerformClick();
         }
 
+        /// <summary>Makes the list row of sid current and raises a grid event on it (a click or a double-click of the user).</summary>
+        internal static void Open(Form f, string sid, string onEvent, string grid = "dgvMain", string col = "dgvMain_sid")
+        {
+            DataGridView g = Grid(f, grid);
+            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == sid);
+            g.CurrentCell = row.Cells[col];
+            typeof(DataGridView).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row.Index) });
+        }
+
         [Fact]
         public void PartOfALotGoesOutAndTheRemainderShowsInThePicker()
         {
@@ -146,12 +157,12 @@ namespace MivoVex.Tests
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 SeedBase();
-                string[] lot = Receive(1, "客户甲", "HP001", "一号库", 10, 20, 5);
+                string[] lot = Receive(1, "客户A", "HP001", "1号库", 10, 20, 5);
                 OutboundOrderForm list = OpenList(mdi);
                 string before = null;
                 Ui.OnDialog<FrmCKD>(f =>
                 {
-                    Ui.Find<ComboBox>(f, "cmbs01").Text = "客户甲";
+                    Ui.Find<ComboBox>(f, "cmbs01").Text = "客户A";
                     Pick(f, g => before = Cell(g, "dgvDetail_d15", 0) + "/" + Cell(g, "dgvDetail_d19", 0), lot[1]);
                     DataGridView d = Grid(f, "dgvDetail");
                     d["dgvDetail_d01", 0].Value = "4";
@@ -195,9 +206,9 @@ namespace MivoVex.Tests
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 SeedBase();
-                string[] lot = Receive(1, "客户甲", "HP001", "一号库", 10, 20, 5);
-                string done = Send(1, lot, "客户甲", "HP001", "一号库", 1, 2, 0.5m, 1);
-                Send(2, lot, "客户甲", "HP001", "一号库", 2, 4, 1, 0);
+                string[] lot = Receive(1, "客户A", "HP001", "1号库", 10, 20, 5);
+                Send(1, lot, "客户A", "HP001", "1号库", 1, 2, 0.5m, 1);
+                string other = Send(2, lot, "客户A", "HP001", "1号库", 2, 4, 1, 0);
                 OutboundOrderForm list = OpenList(mdi);
                 Ui.OnDialog<FrmCKD>(f =>
                 {
@@ -214,12 +225,193 @@ namespace MivoVex.Tests
                 Assert.Contains("小贴士: 第1行货品【钢板】的出库数量超过了该批次的剩余库存（剩余数量：7.00，面/体积：14.00，重量：3.50），不能保存！", Ui.Messages);
                 Assert.Equal("2", Sub.GetOneStr("select count(id) from T_05 where d20=0"));
 
-                DataGridView g0 = Grid(list, "dgvMain");
-                g0.CurrentCell = g0["dgvMain_sid", 0];
-                Assert.Equal(done, Cell(g0, "dgvMain_sid", 0));
+                Ui.OnDialog<FrmCKD>(f =>
+                {
+                    Exec("update T_05 set s09='超级管理员' where sid=@p0", other);
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbBc").PerformClick();
+                    Ui.Item(f, "tsbExit").PerformClick();
+                });
+                Open(list, other, "OnCellDoubleClick");
+                Assert.Contains("小贴士: 单据：" + other + "已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", Ui.Messages);
+                Assert.Equal("-2", Sub.GetOneStr("select d01 from T_05B where sid='" + other + "'"));
+            });
+        }
+
+        /// <summary>A book with lot 1 of 客户A and lot 2 of 客户B, order 1 (approved, 客户A) and order 2 (not approved, 客户B); the list open.</summary>
+        private static OutboundOrderForm TwoOrders(out string one, out string two)
+        {
+            FrmMDI mdi = BookLoginTests.StartAndLogIn();
+            SeedBase();
+            one = Send(1, Receive(1, "客户A", "HP001", "1号库", 10, 20, 5), "客户A", "HP001", "1号库", 1, 2, 0.5m, 1);
+            two = Send(2, Receive(2, "客户B", "HP002", "2号库", 8, 8, 4), "客户B", "HP002", "2号库", 3, 3, 1.5m, 0);
+            return OpenList(mdi);
+        }
+
+        private static string ListSids(OutboundOrderForm f)
+        {
+            DataGridView g = Grid(f, "dgvMain");
+            return string.Join(",", g.Rows.Cast<DataGridViewRow>().Where(r => r.Index != g.NewRowIndex).Select(r => Convert.ToString(r.Cells["dgvMain_sid"].Value)));
+        }
+
+        [Fact]
+        public void TheListSearchesByKeywordAndApproval()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                Assert.Equal(one + "," + two, ListSids(list));
+                Ui.Find<TextBox>(list, "txtKeywords").Text = "客户B";
+                Ui.Find<Button>(list, "btn_search").PerformClick();
+                Assert.Equal(two, ListSids(list));
+                Ui.Find<TextBox>(list, "txtKeywords").Text = "";
+                Ui.Find<ComboBox>(list, "cmbTjfw").Text = "已审核";
+                Ui.Find<Button>(list, "btn_search").PerformClick();
+                Assert.Equal(one, ListSids(list));
+            });
+        }
+
+        [Fact]
+        public void DeleteRemovesOnlyTheUnapprovedOrders()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                Tick(list, one, two);
                 Ui.OnMessage("OK");
-                Ui.Item(list, "tsbXG").PerformClick();
-                Assert.Contains("小贴士: 单据：超级管理员已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", Ui.Messages);
+                Ui.OnMessage("OK");
+                Ui.Item(list, "tsbSC").PerformClick();
+                Assert.Contains("小贴士: 操作完成，执行结果如下：\r\n\r\n您勾选的2张单据，已经成功删除了1张，另有1张因为已经被审核了所以没有被删除！", Ui.Messages);
+                Assert.Equal(one, ListSids(list));
+                Assert.Equal("0", Sub.GetOneStr("select count(id) from T_05B where sid='" + two + "'"));
+            });
+        }
+
+        [Fact]
+        public void ApproveMarksTheOrderAndItsLines()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                Tick(list, two);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(list, "tsbSh").PerformClick();
+                Assert.Equal("超级管理员|1", Sub.GetOneStr("select s09 from T_05 where sid='" + two + "'") + "|" + Sub.GetOneStr("select d19 from T_05B where sid='" + two + "'"));
+            });
+        }
+
+        [Fact]
+        public void UnapproveClearsTheApproval()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                Tick(list, one);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(list, "tsbFsh").PerformClick();
+                Assert.Equal("-|0", Sub.GetOneStr("select s09 from T_05 where sid='" + one + "'") + "|" + Sub.GetOneStr("select d19 from T_05B where sid='" + one + "'"));
+            });
+        }
+
+        [Fact]
+        public void TheOrderViewApprovesAndTheListRowFollows()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                bool saveOff = false;
+                Ui.OnDialog<FrmCKD>(f =>
+                {
+                    Assert.Equal("3.00", Convert.ToString(Grid(f, "dgvDetail")["dgvDetail_d01", 0].Value));
+                    Ui.Item(f, "tsbSh").PerformClick();
+                    saveOff = !Ui.Item(f, "tsbBc").Enabled;
+                    Ui.Item(f, "tsbExit").PerformClick();
+                });
+                Open(list, two, "OnCellDoubleClick");
+                Assert.True(saveOff);
+                Assert.Equal("超级管理员", Convert.ToString(Grid(list, "dgvMain")["dgvMain_s09", 1].Value));
+                Assert.Equal("超级管理员", Sub.GetOneStr("select s09 from T_05 where sid='" + two + "'"));
+            });
+        }
+
+        [Fact]
+        public void TheListAndTheLinesOfAnOrderAreExported()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                string f1 = TempFile(), f2 = TempFile();
+                SaveAs(f1);
+                Ui.Item(list, "tsbDc_danlst").PerformClick();
+                Open(list, two, "OnCellClick");
+                SaveAs(f2);
+                Ui.Item(list, "tsbDc_dandetail").PerformClick();
+                Assert.Contains(two, File.ReadAllText(f1, System.Text.Encoding.Default));
+                Assert.Contains("\t3.00\t", File.ReadAllText(f2, System.Text.Encoding.Default));
+            });
+        }
+
+        [Fact]
+        public void ACellIsCopiedFromTheRightClickMenu()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                DataGridView g = Grid(list, "dgvMain");
+                g.CurrentCell = g["dgvMain_s01", 1];
+                typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] {
+                    new DataGridViewCellMouseEventArgs(g.CurrentCell.ColumnIndex, 1, 1, 1, new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0)) });
+                ToolStripMenuItem copy = (ToolStripMenuItem)typeof(OutboundOrderForm).GetField("menu01", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                Assert.Equal("复制【客户B】", copy.Text);
+                copy.PerformClick();
+                Assert.Equal("客户B", Clipboard.GetText());
+            });
+        }
+
+        [Fact]
+        public void DeleteIsRefusedWithoutTheRight()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                Deny(4, "i04");
+                Tick(list, two);
+                Ui.OnMessage("OK");
+                Ui.Item(list, "tsbSC").PerformClick();
+                Assert.Contains("小贴士: 您没有执行此操作的权限，请更换具有此操作权限的操作员帐号重新登录系统进行操作，或联系超级管理员修改操作权限！", Ui.Messages);
+                Assert.Equal("1", Sub.GetOneStr("select count(id) from T_05 where sid='" + two + "'"));
+            });
+        }
+
+        [Fact]
+        public void TheOutboundDetailReportSearchesByInboundNumberAndExports()
+        {
+            Ui.Run(() =>
+            {
+                string one, two;
+                OutboundOrderForm list = TwoOrders(out one, out two);
+                Ui.Item((Form)list.MdiParent, "出库统计报表ToolStripMenuItem").PerformClick();
+                Ui.Pump();
+                OutboundDetailForm f = Ui.Open<OutboundDetailForm>();
+                Ui.Find<ComboBox>(f, "cmbRkdh").Text = "RK" + InDate.ToString("yyMMdd") + "0002";
+                Ui.Find<Button>(f, "btn_search").PerformClick();
+                DataGridView g = Grid(f, "dgvDetail");
+                Assert.Equal(2, g.Rows.Count);
+                Assert.Equal(two + "|3.00|1.50|" + InDate.ToString("yyyy-MM-dd"), Cell(g, "dgvDetail_sid", 0) + "|" + Cell(g, "dgvDetail_d01", 0) + "|" + Cell(g, "dgvDetail_d03", 0) + "|" + Cell(g, "dgvDetail_dt02", 0).Substring(0, 10));
+                string file = TempFile();
+                SaveAs(file);
+                Ui.Item(f, "tsbDc").PerformClick();
+                Assert.Contains(two, File.ReadAllText(file, System.Text.Encoding.Default));
             });
         }
     }

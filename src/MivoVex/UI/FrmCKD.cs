@@ -8,7 +8,7 @@ using SharedLibrary;
 namespace MivoVex.UI
 {
     /// <summary>
-    /// 出库单: mode 1 新增, 2 修改(列表的当前单据), 0 查看(可审核/反审核/删除).
+    /// 出库单: mode 1 新增; 0 打开(双击)、2 修改列表的当前单据, 未审核时可修改、审核、删除, 已审核时可反审核.
     /// 单据头在 T_05(d20=0), 单据明细在 T_05B(d20=0, d01-d03 为负, s18 入库单号, s19 入库数据行的 st).
     /// </summary>
     public partial class FrmCKD : Form
@@ -76,13 +76,12 @@ namespace MivoVex.UI
 
         private void ShowState()
         {
-            bool edit = _mode != 0 && _s09 == "-";
+            bool edit = _s09 == "-";
             pnlMain.Enabled = edit;
             dgvDetail.ReadOnly = !edit;
             tsbXzhp.Enabled = tsbScdh.Enabled = tsbBc.Enabled = edit;
-            tsbSh.Enabled = _mode == 0 && _s09 == "-";
-            tsbFsh.Enabled = _mode == 0 && _s09 != "-";
-            tsbSC.Enabled = _mode == 0 && _s09 == "-";
+            tsbSh.Enabled = tsbSC.Enabled = _mode != 1 && _s09 == "-";
+            tsbFsh.Enabled = _mode != 1 && _s09 != "-";
             lblSh.Text = _mode == 1 ? "新单据" : _s09 == "-" ? "未审核" : "审核人：" + _s09;
         }
 
@@ -276,7 +275,12 @@ namespace MivoVex.UI
                 Msg("单据中还没有货品，请先点击上方的【选择货品】添加要出库的货品！");
                 return;
             }
-            if (_mode == 2 && DataGridHelper.GetDtP("select sid from T_05 where sid=@p0 and s09='-'", _sid).Rows.Count == 0)
+            if (_mode != 1 && !DataGridHelper.qxpass(AppConfig.PubCzy.Bm, 4, "i03"))
+            {
+                Msg("您没有执行此操作的权限，请更换具有此操作权限的操作员帐号重新登录系统进行操作，或联系超级管理员修改操作权限！");
+                return;
+            }
+            if (_mode != 1 && DataGridHelper.GetDtP("select sid from T_05 where sid=@p0 and s09='-'", _sid).Rows.Count == 0)
             {
                 Msg(string.Format("单据：{0}已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", _sid));
                 return;
