@@ -100,22 +100,6 @@ namespace MivoVex.Tests
             foreach (string sid in sids) g["dgvMain_chk", RowOf(g, sid)].Value = true;
         }
 
-        /// <summary>Answers the next save-file dialog with path, and the question that follows it with No.</summary>
-        private static void SaveAs(string path)
-        {
-            Ui.OnDialog<Form>(f =>
-            {
-                // Mono's file dialog refuses to save while the folder it shows does not exist (it starts in the
-                // folder it remembers per user, or ~/Desktop), even for a full path: go to the target folder first.
-                Control view = f.Controls.Cast<Control>().Single(c => c.GetType().Name == "MWFFileView");
-                view.GetType().GetMethod("ChangeDirectory", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(object), typeof(string) }, null)
-                    .Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
-                f.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.GetFileName(path);
-                f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            });
-            Ui.OnMessage("No");
-        }
-
         [Fact]
         public void AddAnOrderWithTwoLines()
         {
@@ -340,9 +324,9 @@ namespace MivoVex.Tests
                 list.CurrentCell = list["dgvMain_s01", RowOf(list, sid)];
                 Raise(list, "OnCellClick", new DataGridViewCellEventArgs(3, RowOf(list, sid)));
                 string dir = Ui.NewAppPath;
-                SaveAs(dir + "list.xls");
+                Ui.SaveAs(dir + "list.xls");
                 Ui.Item(rk, "tsbDc_danlst").PerformClick();
-                SaveAs(dir + "lines.xls");
+                Ui.SaveAs(dir + "lines.xls");
                 Ui.Item(rk, "tsbDc_dandetail").PerformClick();
                 Assert.Contains(sid, File.ReadAllText(dir + "list.xls", System.Text.Encoding.Default));
                 string lines = File.ReadAllText(dir + "lines.xls", System.Text.Encoding.Default);
@@ -405,7 +389,7 @@ namespace MivoVex.Tests
                 Assert.Equal(2, g.Rows.Count);
                 Assert.Equal(sid + " HP002 0.80 0.00 " + Sub.GetOneStr("select st from T_05B where s01='HP002'"),
                     string.Join(" ", new[] { "sid", "s01", "d04", "d05", "st" }.Select(c => g["dgvDetail_" + c, 0].Value)));
-                SaveAs(Ui.NewAppPath + "detail.xls");
+                Ui.SaveAs(Ui.NewAppPath + "detail.xls");
                 Ui.Item(f, "tsbDc").PerformClick();
                 Assert.Contains("HP002\t纸箱", File.ReadAllText(Ui.NewAppPath + "detail.xls", System.Text.Encoding.Default));
             });

@@ -76,19 +76,6 @@ namespace MivoVex.Tests
             Exec("update tb_06b set " + right + "=1 where s04='001' and i20=@p0", item);
         }
 
-        /// <summary>Answers the next save-file dialog with path and clicks its save button, then declines to open the file.</summary>
-        internal static void SaveAs(string path)
-        {
-            Ui.OnDialog<Form>(f =>
-            {
-                object dlg = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
-                ((ComboBox)field("fileNameComboBox")).Text = path;
-                ((Button)field("openSaveButton")).PerformClick();
-            });
-            Ui.OnMessage("No");
-        }
-
         internal static string TempFile()
         {
             return Path.Combine(Path.GetTempPath(), "mivovex-export-" + Guid.NewGuid().ToString("N") + ".xls");
@@ -349,10 +336,10 @@ namespace MivoVex.Tests
                 string one, two;
                 OutboundOrderForm list = TwoOrders(out one, out two);
                 string f1 = TempFile(), f2 = TempFile();
-                SaveAs(f1);
+                Ui.SaveAs(f1);
                 Ui.Item(list, "tsbDc_danlst").PerformClick();
                 Open(list, two, "OnCellClick");
-                SaveAs(f2);
+                Ui.SaveAs(f2);
                 Ui.Item(list, "tsbDc_dandetail").PerformClick();
                 Assert.Contains(two, File.ReadAllText(f1, System.Text.Encoding.Default));
                 Assert.Contains("\t3.00\t", File.ReadAllText(f2, System.Text.Encoding.Default));
@@ -409,7 +396,7 @@ namespace MivoVex.Tests
                 Assert.Equal(2, g.Rows.Count);
                 Assert.Equal(two + "|3.00|1.50|" + InDate.ToString("yyyy-MM-dd"), Cell(g, "dgvDetail_sid", 0) + "|" + Cell(g, "dgvDetail_d01", 0) + "|" + Cell(g, "dgvDetail_d03", 0) + "|" + Cell(g, "dgvDetail_dt02", 0).Substring(0, 10));
                 string file = TempFile();
-                SaveAs(file);
+                Ui.SaveAs(file);
                 Ui.Item(f, "tsbDc").PerformClick();
                 Assert.Contains(two, File.ReadAllText(file, System.Text.Encoding.Default));
             });

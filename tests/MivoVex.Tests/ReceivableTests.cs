@@ -83,14 +83,7 @@ namespace MivoVex.Tests
         private static string Export(Form f)
         {
             string path = Path.Combine(Path.GetTempPath(), "ysk-" + Guid.NewGuid().ToString("N") + ".xls");
-            Ui.OnDialog<Form>(d =>
-            {
-                // As a user does: go to the folder, type the name, click 保存.
-                object dialog = d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
-                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { path });
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-            });
-            Ui.OnMessage("No");
+            Ui.SaveAs(path);
             Ui.Item(f, "tsbDC").PerformClick();
             Ui.Pump();
             return File.ReadAllText(path);

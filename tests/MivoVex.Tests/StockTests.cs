@@ -72,10 +72,10 @@ namespace MivoVex.Tests
             {
                 FrmBiaoCkKc f = Book<FrmBiaoCkKc>("仓库存货统计报ToolStripMenuItem");
                 string f1 = TempFile(), f2 = TempFile();
-                SaveAs(f1);
+                Ui.SaveAs(f1);
                 Ui.Item(f, "导出货品库存汇总表ToolStripMenuItem").PerformClick();
                 Open(f, "HP001", "OnCellClick", "dgvMain", "dgvMain_s01");
-                SaveAs(f2);
+                Ui.SaveAs(f2);
                 Ui.Item(f, "导出货品库存明细表ToolStripMenuItem").PerformClick();
                 Assert.Contains("\t4.625\t", File.ReadAllText(f1, System.Text.Encoding.Default));
                 Assert.Contains("\t2.625\t", File.ReadAllText(f2, System.Text.Encoding.Default));
@@ -120,10 +120,10 @@ namespace MivoVex.Tests
             {
                 CustomerStockForm f = Book<CustomerStockForm>("客户存货查询ToolStripMenuItem");
                 string f1 = TempFile(), f2 = TempFile();
-                SaveAs(f1);
+                Ui.SaveAs(f1);
                 Ui.Item(f, "导出ToolStripMenuItem").PerformClick();
                 Open(f, "HP001", "OnCellClick", "dgvMain", "dgvMain_s01");
-                SaveAs(f2);
+                Ui.SaveAs(f2);
                 Ui.Item(f, "导出货品库存明细表ToolStripMenuItem").PerformClick();
                 Assert.Contains("客户B", File.ReadAllText(f1, System.Text.Encoding.Default));
                 Assert.Contains("\t2.625\t", File.ReadAllText(f2, System.Text.Encoding.Default));

@@ -103,6 +103,21 @@ namespace MivoVex.Tests
                 f => f.Controls.OfType<Button>().First(x => x.Text == button).PerformClick()));
         }
 
+        /// <summary>
+        /// Answers the next save-file dialog (under Mono a form of its own): goes to the folder of path, takes its
+        /// file name and clicks the save button; then answers the question whether to open the file with No.
+        /// </summary>
+        public static void SaveAs(string path)
+        {
+            OnDialog<Form>(f =>
+            {
+                object dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { path });
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            });
+            OnMessage("No");
+        }
+
         public static bool IsMessageBox(Form f)
         {
             return f.GetType().Name == "MessageBoxForm";
