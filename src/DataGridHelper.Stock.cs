@@ -55,29 +55,9 @@ public static partial class DataGridHelper
     public static ArrayList GetHpkc(string s19, string lx)
     {
         DataTable dt = string.IsNullOrEmpty(lx)
-            ? GetDtP("select * from t_05b where d19=1 and (s19=@p0 or st=@p1)", s19, s19)
-            : GetDtP("select * from t_05b where ((d20=1 and d19=1 and (s19=@p0 or st=@p1)) or (d20=0 and s19=@p2 and sid<>@p3))", s19, s19, s19, lx);
+            ? Sub.GetDt("select * from t_05b where d19=1 and (s19=@p0 or st=@p1)", s19, s19)
+            : Sub.GetDt("select * from t_05b where ((d20=1 and d19=1 and (s19=@p0 or st=@p1)) or (d20=0 and s19=@p2 and sid<>@p3))", s19, s19, s19, lx);
         return GetHpkc(s19, "", dt);
-    }
-
-    /// <summary>带参数的查询: 参数按 @p0, @p1 ... 的出现次序给出(Access 按位置取参数)</summary>
-    public static DataTable GetDtP(string sql, params object[] ps)
-    {
-        Sub.CnDb();
-        DataTable dt = new DataTable();
-        if (AppConfig.CnDbType == 0)
-        {
-            OleDbCommand cmd = new OleDbCommand(sql, AppConfig.oleCn);
-            for (int i = 0; i < ps.Length; i++) cmd.Parameters.AddWithValue("@p" + i, ps[i]);
-            new OleDbDataAdapter(cmd).Fill(dt);
-        }
-        else
-        {
-            SqlCommand cmd = new SqlCommand(sql, AppConfig.sqlCn);
-            for (int i = 0; i < ps.Length; i++) cmd.Parameters.AddWithValue("@p" + i, ps[i]);
-            new SqlDataAdapter(cmd).Fill(dt);
-        }
-        return dt;
     }
 
     private static void AddLot(decimal[] t, DataRow r, string s19)

@@ -12,24 +12,29 @@ namespace SharedLibrary
     /// </summary>
     public class Sub
     {
+        /// <summary>连接所用的连接串(打开后连接的 ConnectionString 不再含密码, 不能拿来比较)</summary>
+        private static string oleCnStr, sqlCnStr;
+
         /// <summary>打开连接(已打开则不做任何事)</summary>
         public static void CnDb()
         {
             if (AppConfig.CnDbType == 0)
             {
-                if (AppConfig.oleCn == null || AppConfig.oleCn.ConnectionString != AppConfig.cnStr)
+                if (AppConfig.oleCn == null || oleCnStr != AppConfig.cnStr)
                 {
                     CloseDb();
                     AppConfig.oleCn = new OleDbConnection(AppConfig.cnStr);
+                    oleCnStr = AppConfig.cnStr;
                 }
                 if (AppConfig.oleCn.State != ConnectionState.Open) AppConfig.oleCn.Open();
             }
             else
             {
-                if (AppConfig.sqlCn == null || AppConfig.sqlCn.ConnectionString != AppConfig.cnStr)
+                if (AppConfig.sqlCn == null || sqlCnStr != AppConfig.cnStr)
                 {
                     CloseDb();
                     AppConfig.sqlCn = new SqlConnection(AppConfig.cnStr);
+                    sqlCnStr = AppConfig.cnStr;
                 }
                 if (AppConfig.sqlCn.State != ConnectionState.Open) AppConfig.sqlCn.Open();
             }
@@ -97,6 +102,34 @@ namespace SharedLibrary
         public static DataTable GetDt(string sql)
         {
             return GetDs(sql, "t").Tables[0];
+        }
+
+        /// <summary>带参数的命令: 值依次对应 @p0, @p1 ...; tr 为空时不在事务中</summary>
+        public static IDbCommand GetCmd(string sql, object[] ps, IDbTransaction tr)
+        {
+            if (tr == null) CnDb();
+            IDbCommand cmd;
+            if (AppConfig.CnDbType == 0) cmd = new OleDbCommand(sql, AppConfig.oleCn, (OleDbTransaction)tr);
+            else cmd = new SqlCommand(sql, AppConfig.sqlCn, (SqlTransaction)tr);
+            for (int i = 0; i < ps.Length; i++)
+            {
+                IDbDataParameter p = cmd.CreateParameter();
+                p.ParameterName = "@p" + i;
+                p.Value = ps[i] ?? DBNull.Value;
+                if (AppConfig.CnDbType == 0 && ps[i] is DateTime) ((OleDbParameter)p).OleDbType = OleDbType.Date;
+                cmd.Parameters.Add(p);
+            }
+            return cmd;
+        }
+
+        /// <summary>带参数的查询: 值依次对应 @p0, @p1 ...</summary>
+        public static DataTable GetDt(string sql, params object[] ps)
+        {
+            IDbCommand cmd = GetCmd(sql, ps, null);
+            DataTable dt = new DataTable();
+            if (AppConfig.CnDbType == 0) new OleDbDataAdapter((OleDbCommand)cmd).Fill(dt);
+            else new SqlDataAdapter((SqlCommand)cmd).Fill(dt);
+            return dt;
         }
 
         /// <summary>读取器用自己的连接, 读取器关闭时连接一同关闭</summary>

@@ -88,7 +88,7 @@ namespace MivoVex.UI
         /// <summary>单据头与明细读入窗体</summary>
         private void ShowDan()
         {
-            DataTable dt = DataGridHelper.GetDtP("select * from T_05 where sid=@p0 and d20=0", _sid);
+            DataTable dt = Sub.GetDt("select * from T_05 where sid=@p0 and d20=0", _sid);
             if (dt.Rows.Count == 0) return;
             DataRow h = dt.Rows[0];
             _st = h["st"].ToString().Trim();
@@ -103,7 +103,7 @@ namespace MivoVex.UI
             cmbs19.Text = h["s19"].ToString().Trim();
             cmbs20.Text = h["s20"].ToString().Trim();
             txtd10.Text = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(h["d10"]));
-            foreach (DataRow r in DataGridHelper.GetDtP("select * from T_05B where sid=@p0 order by st", _sid).Rows)
+            foreach (DataRow r in Sub.GetDt("select * from T_05B where sid=@p0 order by st", _sid).Rows)
             {
                 int i = dgvDetail.Rows.Add();
                 foreach (DataGridViewColumn c in dgvDetail.Columns)
@@ -130,7 +130,7 @@ namespace MivoVex.UI
                 bool have = false;
                 foreach (DataGridViewRow r in dgvDetail.Rows) have |= r.Cells["dgvDetail_s19"].Value.ToString() == f[20];
                 if (have) continue;
-                DataTable lot = DataGridHelper.GetDtP("select s17 from t_05b where d20=1 and st=@p0", f[20]);
+                DataTable lot = Sub.GetDt("select s17 from t_05b where d20=1 and st=@p0", f[20]);
                 string s17 = lot.Rows.Count > 0 ? lot.Rows[0][0].ToString().Trim() : "";
                 if (cmbs01.Text.Trim() == "") cmbs01.Text = s17;
                 _loading = true;
@@ -165,17 +165,9 @@ namespace MivoVex.UI
             {
                 for (int k = 0; k < cmds.Count; k++)
                 {
-                    IDbCommand cmd = cn.CreateCommand();
-                    cmd.Transaction = tr;
-                    cmd.CommandText = cmds[k][0].ToString();
-                    for (int i = 1; i < cmds[k].Length; i++)
-                    {
-                        IDbDataParameter p = cmd.CreateParameter();
-                        p.ParameterName = "@p" + (i - 1);
-                        p.Value = cmds[k][i];
-                        cmd.Parameters.Add(p);
-                    }
-                    if (cmd.ExecuteNonQuery() == 0 && k == 0) { tr.Rollback(); return false; }
+                    object[] ps = new object[cmds[k].Length - 1];
+                    Array.Copy(cmds[k], 1, ps, 0, ps.Length);
+                    if (Sub.GetCmd(cmds[k][0].ToString(), ps, tr).ExecuteNonQuery() == 0 && k == 0) { tr.Rollback(); return false; }
                 }
                 tr.Commit();
                 return true;
@@ -228,7 +220,7 @@ namespace MivoVex.UI
         private void cmbs01_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (_loading) return;
-            DataTable dt = DataGridHelper.GetDtP("select s02,s03,s04 from t_02 where s01=@p0", cmbs01.Text.Trim());
+            DataTable dt = Sub.GetDt("select s02,s03,s04 from t_02 where s01=@p0", cmbs01.Text.Trim());
             if (dt.Rows.Count == 0) return;
             txts02.Text = dt.Rows[0]["s02"].ToString().Trim();
             txts03.Text = dt.Rows[0]["s03"].ToString().Trim();
@@ -280,7 +272,7 @@ namespace MivoVex.UI
                 Msg("您没有执行此操作的权限，请更换具有此操作权限的操作员帐号重新登录系统进行操作，或联系超级管理员修改操作权限！");
                 return;
             }
-            if (_mode != 1 && DataGridHelper.GetDtP("select sid from T_05 where sid=@p0 and s09='-'", _sid).Rows.Count == 0)
+            if (_mode != 1 && Sub.GetDt("select sid from T_05 where sid=@p0 and s09='-'", _sid).Rows.Count == 0)
             {
                 Msg(string.Format("单据：{0}已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", _sid));
                 return;

@@ -112,9 +112,9 @@ namespace MivoVex.UI
             {
                 foreach (object[] s in sets)
                 {
-                    if (ExeSql(cn, tr, (string)s[0], (object[])s[2]) == 0)
+                    if (Sub.GetCmd((string)s[0], (object[])s[2], tr).ExecuteNonQuery() == 0)
                     {
-                        ExeSql(cn, tr, (string)s[1], (object[])s[2]);
+                        Sub.GetCmd((string)s[1], (object[])s[2], tr).ExecuteNonQuery();
                     }
                 }
                 tr.Commit();
@@ -122,22 +122,6 @@ namespace MivoVex.UI
             }
             catch (DataException) { tr.Rollback(); return false; }
             catch (System.Data.Common.DbException) { tr.Rollback(); return false; }
-        }
-
-        private static int ExeSql(IDbConnection cn, IDbTransaction tr, string sql, object[] vs)
-        {
-            IDbCommand cmd = cn.CreateCommand();
-            cmd.Transaction = tr;
-            //OleDb(Access) 的参数按位置以 ? 表示, SqlClient 按名称 @p0,@p1...
-            if (AppConfig.CnDbType == 0) cmd.CommandText = Regex.Replace(sql, @"@p\d+", "?"); else cmd.CommandText = sql;
-            for (int i = 0; i < vs.Length; i++)
-            {
-                IDbDataParameter p = cmd.CreateParameter();
-                p.ParameterName = string.Format("@p{0}", i);
-                p.Value = vs[i];
-                cmd.Parameters.Add(p);
-            }
-            return cmd.ExecuteNonQuery();
         }
 
         private void btQx_Click(object sender, EventArgs e)

@@ -185,41 +185,9 @@ namespace MivoVex.UI
             return s;
         }
 
-        private static IDbCommand Cmd(object[] stmt, IDbTransaction tr)
-        {
-            if (tr == null) Sub.CnDb();
-            IDbCommand cmd;
-            if (AppConfig.CnDbType == 0)
-            {
-                cmd = new OleDbCommand(stmt[0].ToString(), AppConfig.oleCn, (OleDbTransaction)tr);
-            }
-            else
-            {
-                cmd = new SqlCommand(stmt[0].ToString(), AppConfig.sqlCn, (SqlTransaction)tr);
-            }
-            for (int i = 1; i < stmt.Length; i++)
-            {
-                IDbDataParameter p = cmd.CreateParameter();
-                p.ParameterName = "@p" + (i - 1);
-                p.Value = stmt[i] ?? DBNull.Value;
-                cmd.Parameters.Add(p);
-            }
-            return cmd;
-        }
-
-        public static DataTable GetDt(string sql, params object[] ps)
-        {
-            DataTable dt = new DataTable();
-            using (IDataReader r = Cmd(Stmt(sql, ps), null).ExecuteReader())
-            {
-                dt.Load(r);
-            }
-            return dt;
-        }
-
         public static bool Exist(string sql, params object[] ps)
         {
-            return GetDt(sql, ps).Rows.Count > 0;
+            return Sub.GetDt(sql, ps).Rows.Count > 0;
         }
 
         /// <summary>在一个事务中执行全部语句(每项为 Stmt): 成功返回 1, 失败回滚并返回 0</summary>
@@ -229,7 +197,12 @@ namespace MivoVex.UI
             IDbTransaction tr = AppConfig.CnDbType == 0 ? (IDbTransaction)AppConfig.oleCn.BeginTransaction() : AppConfig.sqlCn.BeginTransaction();
             try
             {
-                foreach (object[] s in stmts) Cmd(s, tr).ExecuteNonQuery();
+                foreach (object[] s in stmts)
+                {
+                    object[] ps = new object[s.Length - 1];
+                    Array.Copy(s, 1, ps, 0, ps.Length);
+                    Sub.GetCmd(s[0].ToString(), ps, tr).ExecuteNonQuery();
+                }
                 tr.Commit();
                 return 1;
             }

@@ -23,19 +23,7 @@ namespace MivoVex.UI
         /// <summary>执行带参数的语句, 参数依次为 @p0, @p1 ...</summary>
         private static int ExeSql(string sql, params object[] vals)
         {
-            Sub.CnDb();
-            if (AppConfig.CnDbType == 0)
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, AppConfig.oleCn);
-                for (int i = 0; i < vals.Length; i++) cmd.Parameters.AddWithValue("@p" + i, vals[i]);
-                return cmd.ExecuteNonQuery();
-            }
-            else
-            {
-                SqlCommand cmd = new SqlCommand(sql, AppConfig.sqlCn);
-                for (int i = 0; i < vals.Length; i++) cmd.Parameters.AddWithValue("@p" + i, vals[i]);
-                return cmd.ExecuteNonQuery();
-            }
+            return Sub.GetCmd(sql, vals, null).ExecuteNonQuery();
         }
 
         private void gpEdit(bool edit)//编辑或锁定界面

@@ -101,7 +101,7 @@ namespace MivoVex.UI
         private void ShowDan(string sid)
         {
             _loading = true;
-            DataRow h = Dt("select * from T_05 where sid=@p0", sid).Rows[0];
+            DataRow h = Sub.GetDt("select * from T_05 where sid=@p0", sid).Rows[0];
             _sid = sid;
             _st = h["st"].ToString().Trim();
             _s08 = h["s08"].ToString().Trim();
@@ -117,7 +117,7 @@ namespace MivoVex.UI
             foreach (TextBox t in new TextBox[] { txtD10, txtD11, txtD12, txtD13 }) t.Text = string.Format(AppConfig.XswFmtStr_Je, Num(h[t.Name.Substring(3)]));
 
             dgvDetail.Rows.Clear();
-            foreach (DataRow l in Dt("select * from T_05B where sid=@p0 order by st", sid).Rows)
+            foreach (DataRow l in Sub.GetDt("select * from T_05B where sid=@p0 order by st", sid).Rows)
             {
                 int i = dgvDetail.Rows.Add();
                 foreach (string c in LineCols)
@@ -175,7 +175,7 @@ namespace MivoVex.UI
         {
             if (_loading) return;
             //带出客户的地址、电话、联系人
-            DataTable t = Dt("select s02,s03,s04 from t_02 where s01=@p0", cmbS01.Text.Trim());
+            DataTable t = Sub.GetDt("select s02,s03,s04 from t_02 where s01=@p0", cmbS01.Text.Trim());
             if (t.Rows.Count == 0) return;
             txtS02.Text = t.Rows[0]["s02"].ToString().Trim();
             txtS03.Text = t.Rows[0]["s03"].ToString().Trim();
@@ -205,7 +205,7 @@ namespace MivoVex.UI
                 string old = Str(cw.Value);
                 cw.Items.Clear();
                 cw.Items.Add("");
-                foreach (DataRow r in Dt("select s02,d02 from t_05c where d01=2 and d99=0 and s01=@p0 order by s02", wh).Rows)
+                foreach (DataRow r in Sub.GetDt("select s02,d02 from t_05c where d01=2 and d99=0 and s01=@p0 order by s02", wh).Rows)
                 {
                     cw.Items.Add(r["s02"].ToString().Trim());
                     if (!_loading && Num(r["d02"]) == 1) old = r["s02"].ToString().Trim();
@@ -216,7 +216,7 @@ namespace MivoVex.UI
             if (col == "dgvDetail_s01")
             {
                 //选择货品后带出品名、规格、计租方式、租价, 并选上默认仓库
-                DataTable t = Dt("select * from t_01 where s01=@p0", Str(row.Cells["dgvDetail_s01"].Value));
+                DataTable t = Sub.GetDt("select * from t_01 where s01=@p0", Str(row.Cells["dgvDetail_s01"].Value));
                 if (t.Rows.Count > 0)
                 {
                     row.Cells["dgvDetail_s02"].Value = t.Rows[0]["s02"].ToString().Trim();
@@ -281,7 +281,7 @@ namespace MivoVex.UI
                 Msg("单据中还没有录入货品，不能保存！");
                 return;
             }
-            if (_mode == 2 && Dt("select s09 from T_05 where sid=@p0", _sid).Rows[0]["s09"].ToString().Trim() != "-")
+            if (_mode == 2 && Sub.GetDt("select s09 from T_05 where sid=@p0", _sid).Rows[0]["s09"].ToString().Trim() != "-")
             {
                 Msg(string.Format("单据：{0}已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", _sid));
                 return;
@@ -476,24 +476,6 @@ namespace MivoVex.UI
             List<string> ps = new List<string>();
             for (int i = 0; i < row.Count; i++) ps.Add("@p" + i);
             return Cmd(string.Format("insert into {0} ({1}) values ({2})", table, string.Join(",", new List<string>(row.Keys).ToArray()), string.Join(",", ps.ToArray())), new List<object>(row.Values).ToArray());
-        }
-
-        private static DataTable Dt(string sql, params object[] vs)
-        {
-            Sub.CnDb();
-            DbCommand cmd = Cmd(sql, vs);
-            DataTable dt = new DataTable();
-            if (AppConfig.CnDbType == 0)
-            {
-                cmd.Connection = AppConfig.oleCn;
-                new OleDbDataAdapter((OleDbCommand)cmd).Fill(dt);
-            }
-            else
-            {
-                cmd.Connection = AppConfig.sqlCn;
-                new SqlDataAdapter((SqlCommand)cmd).Fill(dt);
-            }
-            return dt;
         }
 
         /// <summary>在一个事务中执行全部命令, 成功返回 true, 失败回滚</summary>
