@@ -47,39 +47,36 @@ namespace SharedLibrary
             if (AppConfig.sqlCn != null) AppConfig.sqlCn.Close();
         }
 
-        /// <summary>在一个事务中执行全部语句: 成功返回 1, 失败回滚并返回 0</summary>
+        /// <summary>一条带参数的语句: [0] 为 SQL, 其后为 @p0, @p1 ... 的值</summary>
+        public static object[] Stmt(string sql, params object[] ps)
+        {
+            object[] s = new object[ps.Length + 1];
+            s[0] = sql;
+            ps.CopyTo(s, 1);
+            return s;
+        }
+
+        /// <summary>在一个事务中执行全部语句(每项为 SQL 或 Stmt): 成功返回 1, 失败回滚并返回 0</summary>
         public static int ExeSqlNonQuery(ArrayList sqls)
         {
             CnDb();
-            if (AppConfig.CnDbType == 0)
+            IDbTransaction tr = AppConfig.CnDbType == 0 ? (IDbTransaction)AppConfig.oleCn.BeginTransaction() : AppConfig.sqlCn.BeginTransaction();
+            try
             {
-                OleDbTransaction tr = AppConfig.oleCn.BeginTransaction();
-                try
+                foreach (object sql in sqls)
                 {
-                    foreach (object sql in sqls) new OleDbCommand(sql.ToString(), AppConfig.oleCn, tr).ExecuteNonQuery();
-                    tr.Commit();
-                    return 1;
+                    object[] s = sql as object[] ?? new object[] { sql };
+                    object[] ps = new object[s.Length - 1];
+                    Array.Copy(s, 1, ps, 0, ps.Length);
+                    GetCmd(s[0].ToString(), ps, tr).ExecuteNonQuery();
                 }
-                catch (OleDbException)
-                {
-                    tr.Rollback();
-                    return 0;
-                }
+                tr.Commit();
+                return 1;
             }
-            else
+            catch (Exception ex) when (ex is SqlException || ex is OleDbException)
             {
-                SqlTransaction tr = AppConfig.sqlCn.BeginTransaction();
-                try
-                {
-                    foreach (object sql in sqls) new SqlCommand(sql.ToString(), AppConfig.sqlCn, tr).ExecuteNonQuery();
-                    tr.Commit();
-                    return 1;
-                }
-                catch (SqlException)
-                {
-                    tr.Rollback();
-                    return 0;
-                }
+                tr.Rollback();
+                return 0;
             }
         }
 

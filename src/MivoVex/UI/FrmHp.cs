@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using SharedLibrary;
 
@@ -118,18 +116,18 @@ namespace MivoVex.UI
                 JcSql.Num(txtd04.Text), JcSql.Num(txtd11.Text), JcSql.Num(txtd12.Text), JcSql.Num(txtd13.Text), chkd99.Checked ? 1 : 0, id };
             if (isAdd)
             {
-                sqls.Add(JcSql.Stmt("insert into t_01 (sid,s01,s02,s03,s08,s09,s10,s11,s12,s13,s20,d04,d11,d12,d13,d99) values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15)", v));
+                sqls.Add(Sub.Stmt("insert into t_01 (sid,s01,s02,s03,s08,s09,s10,s11,s12,s13,s20,d04,d11,d12,d13,d99) values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15)", v));
             }
             else
             {
-                sqls.Add(JcSql.Stmt("update t_01 set sid=@p0,s01=@p1,s02=@p2,s03=@p3,s08=@p4,s09=@p5,s10=@p6,s11=@p7,s12=@p8,s13=@p9,s20=@p10,d04=@p11,d11=@p12,d12=@p13,d13=@p14,d99=@p15 where id=@p16", v));
+                sqls.Add(Sub.Stmt("update t_01 set sid=@p0,s01=@p1,s02=@p2,s03=@p3,s08=@p4,s09=@p5,s10=@p6,s11=@p7,s12=@p8,s13=@p9,s20=@p10,d04=@p11,d11=@p12,d12=@p13,d13=@p14,d99=@p15 where id=@p16", v));
                 string old = dgv.CurrentRow.Cells["dgv_s01"].Value.ToString();
                 if (old != s01)
                 {
-                    sqls.Add(JcSql.Stmt("update t_05b set s01=@p0 where s01=@p1", s01, old));//单据中的货品编码随之更改
+                    sqls.Add(Sub.Stmt("update t_05b set s01=@p0 where s01=@p1", s01, old));//单据中的货品编码随之更改
                 }
             }
-            if (JcSql.Exe(sqls) == 1)
+            if (Sub.ExeSqlNonQuery(sqls) == 1)
             {
                 LockUI();
                 ShowDB(s01);
@@ -156,8 +154,8 @@ namespace MivoVex.UI
                 return;
             }
             ArrayList sqls = new ArrayList();
-            sqls.Add(JcSql.Stmt("delete from t_01 where id=@p0", dgv.CurrentRow.Tag));
-            if (JcSql.Exe(sqls) == 1)
+            sqls.Add(Sub.Stmt("delete from t_01 where id=@p0", dgv.CurrentRow.Tag));
+            if (Sub.ExeSqlNonQuery(sqls) == 1)
             {
                 MessageBox.Show("数据删除成功！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ShowDB(null);
@@ -171,46 +169,14 @@ namespace MivoVex.UI
     }
 
     /// <summary>
-    /// 基础数据窗体(货品、客户、货品类别)共用: 带参数的 SQL(值按 @p0,@p1... 的顺序传入; Access 的 OleDb 按位置绑定同样的写法)
+    /// 基础数据窗体(货品、客户、货品类别)共用: 带参数的查询是否有行(值按 @p0,@p1... 的顺序传入), 权限提示,
     /// 以及列表与编辑框之间的填写.
     /// </summary>
     internal static class JcSql
     {
-        /// <summary>一条语句: [0] 为 SQL, 其后为参数值</summary>
-        public static object[] Stmt(string sql, params object[] ps)
-        {
-            object[] s = new object[ps.Length + 1];
-            s[0] = sql;
-            ps.CopyTo(s, 1);
-            return s;
-        }
-
         public static bool Exist(string sql, params object[] ps)
         {
             return Sub.GetDt(sql, ps).Rows.Count > 0;
-        }
-
-        /// <summary>在一个事务中执行全部语句(每项为 Stmt): 成功返回 1, 失败回滚并返回 0</summary>
-        public static int Exe(ArrayList stmts)
-        {
-            Sub.CnDb();
-            IDbTransaction tr = AppConfig.CnDbType == 0 ? (IDbTransaction)AppConfig.oleCn.BeginTransaction() : AppConfig.sqlCn.BeginTransaction();
-            try
-            {
-                foreach (object[] s in stmts)
-                {
-                    object[] ps = new object[s.Length - 1];
-                    Array.Copy(s, 1, ps, 0, ps.Length);
-                    Sub.GetCmd(s[0].ToString(), ps, tr).ExecuteNonQuery();
-                }
-                tr.Commit();
-                return 1;
-            }
-            catch (Exception ex) when (ex is SqlException || ex is OleDbException)
-            {
-                tr.Rollback();
-                return 0;
-            }
         }
 
         /// <summary>没有权限时提示并返回 false</summary>

@@ -68,8 +68,8 @@ namespace MivoVex.UI
             string lb = txtLb.Text.Trim();
             if (!CheckLb(lb)) return;
             ArrayList sqls = new ArrayList();
-            sqls.Add(JcSql.Stmt("insert into tb_07 (i01,s01) values (201,@p0)", lb));
-            if (JcSql.Exe(sqls) == 1) ShowDB();
+            sqls.Add(Sub.Stmt("insert into tb_07 (i01,s01) values (201,@p0)", lb));
+            if (Sub.ExeSqlNonQuery(sqls) == 1) ShowDB();
         }
 
         private void tsbXG_Click(object sender, EventArgs e)
@@ -82,9 +82,9 @@ namespace MivoVex.UI
             string lb = txtLb.Text.Trim(), old = dgv.CurrentRow.Cells[0].Value.ToString();
             if (!CheckLb(lb)) return;
             ArrayList sqls = new ArrayList();
-            sqls.Add(JcSql.Stmt("update tb_07 set s01=@p0 where i01=201 and s01=@p1", lb, old));
-            sqls.Add(JcSql.Stmt("update t_01 set s08=@p0 where s08=@p1", lb, old));//货品的所属类别随之更改
-            if (JcSql.Exe(sqls) == 1) ShowDB();
+            sqls.Add(Sub.Stmt("update tb_07 set s01=@p0 where i01=201 and s01=@p1", lb, old));
+            sqls.Add(Sub.Stmt("update t_01 set s08=@p0 where s08=@p1", lb, old));//货品的所属类别随之更改
+            if (Sub.ExeSqlNonQuery(sqls) == 1) ShowDB();
         }
 
         private void tsbSC_Click(object sender, EventArgs e)
@@ -102,8 +102,8 @@ namespace MivoVex.UI
                 return;
             }
             ArrayList sqls = new ArrayList();
-            sqls.Add(JcSql.Stmt("delete from tb_07 where i01=201 and s01=@p0", lb));
-            if (JcSql.Exe(sqls) == 1)
+            sqls.Add(Sub.Stmt("delete from tb_07 where i01=201 and s01=@p0", lb));
+            if (Sub.ExeSqlNonQuery(sqls) == 1)
             {
                 MessageBox.Show("数据删除成功！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ShowDB();

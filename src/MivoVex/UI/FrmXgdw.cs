@@ -92,21 +92,21 @@ namespace MivoVex.UI
             object[] v = { s01, txts02.Text.Trim(), txts03.Text.Trim(), txts04.Text.Trim(), txts10.Text.Trim(), chkd99.Checked ? 1 : 0, id };
             if (isAdd)
             {
-                sqls.Add(JcSql.Stmt("insert into t_02 (s01,s02,s03,s04,s10,d20,d99) values (@p0,@p1,@p2,@p3,@p4,0,@p5)", v));
+                sqls.Add(Sub.Stmt("insert into t_02 (s01,s02,s03,s04,s10,d20,d99) values (@p0,@p1,@p2,@p3,@p4,0,@p5)", v));
             }
             else
             {
-                sqls.Add(JcSql.Stmt("update t_02 set s01=@p0,s02=@p1,s03=@p2,s04=@p3,s10=@p4,d99=@p5 where id=@p6", v));
+                sqls.Add(Sub.Stmt("update t_02 set s01=@p0,s02=@p1,s03=@p2,s04=@p3,s10=@p4,d99=@p5 where id=@p6", v));
                 string old = dgv.CurrentRow.Cells["dgv_s01"].Value.ToString();
                 if (old != s01)
                 {
                     //单据和货品中的客户名称随之更改
-                    sqls.Add(JcSql.Stmt("update t_05 set s01=@p0 where s01=@p1", s01, old));
-                    sqls.Add(JcSql.Stmt("update t_05b set s17=@p0 where s17=@p1", s01, old));
-                    sqls.Add(JcSql.Stmt("update t_01 set s09=@p0 where s09=@p1", s01, old));
+                    sqls.Add(Sub.Stmt("update t_05 set s01=@p0 where s01=@p1", s01, old));
+                    sqls.Add(Sub.Stmt("update t_05b set s17=@p0 where s17=@p1", s01, old));
+                    sqls.Add(Sub.Stmt("update t_01 set s09=@p0 where s09=@p1", s01, old));
                 }
             }
-            if (JcSql.Exe(sqls) == 1)
+            if (Sub.ExeSqlNonQuery(sqls) == 1)
             {
                 LockUI();
                 ShowDB(s01);
@@ -133,8 +133,8 @@ namespace MivoVex.UI
                 return;
             }
             ArrayList sqls = new ArrayList();
-            sqls.Add(JcSql.Stmt("delete from t_02 where id=@p0", dgv.CurrentRow.Tag));
-            if (JcSql.Exe(sqls) == 1)
+            sqls.Add(Sub.Stmt("delete from t_02 where id=@p0", dgv.CurrentRow.Tag));
+            if (Sub.ExeSqlNonQuery(sqls) == 1)
             {
                 MessageBox.Show("数据删除成功！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ShowDB(null);

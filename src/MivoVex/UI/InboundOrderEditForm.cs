@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using SharedLibrary;
 
@@ -315,7 +312,7 @@ namespace MivoVex.UI
             h["d12"] = Num(txtD12.Text);
             h["d13"] = Num(txtD13.Text);
 
-            List<DbCommand> cmds = new List<DbCommand>();
+            List<object[]> cmds = new List<object[]>();
             if (_mode == 1)
             {
                 _sid = DanTicketNumbering.GetNewDanID(dt, "RK", 1, 1);
@@ -339,8 +336,8 @@ namespace MivoVex.UI
                     vs.Add(kv.Value);
                 }
                 vs.Add(_sid);
-                cmds.Add(Cmd(string.Format("update T_05 set {0} where sid=@p{1} and s09='-'", string.Join(",", set.ToArray()), vs.Count - 1), vs.ToArray()));
-                cmds.Add(Cmd("delete from T_05B where sid=@p0", _sid));
+                cmds.Add(Sub.Stmt(string.Format("update T_05 set {0} where sid=@p{1} and s09='-'", string.Join(",", set.ToArray()), vs.Count - 1), vs.ToArray()));
+                cmds.Add(Sub.Stmt("delete from T_05B where sid=@p0", _sid));
             }
             for (int i = 0; i < rows.Count; i++)
             {
@@ -404,7 +401,7 @@ namespace MivoVex.UI
                 return;
             }
             if (MessageBox.Show("请注意：数据删除后将不可恢复，并且有可能造成库存数变成负数！\r\n您确认要删除这张单据吗！", "小贴士", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return;
-            if (Exe(Cmd("delete from T_05 where sid=@p0 and s09='-'", _sid), Cmd("delete from T_05B where sid=@p0", _sid)))
+            if (Exe(Sub.Stmt("delete from T_05 where sid=@p0 and s09='-'", _sid), Sub.Stmt("delete from T_05B where sid=@p0", _sid)))
             {
                 Run(string.Format("3|dgvMain_sid|{0}", _sid));
                 Close();
@@ -420,7 +417,7 @@ namespace MivoVex.UI
                 return;
             }
             string name = AppConfig.PubCzy.Name ?? "";
-            if (Exe(Cmd("update T_05 set s09=@p0 where sid=@p1 and s09='-'", name, _sid), Cmd("update T_05B set d19=1 where sid=@p0", _sid)))
+            if (Exe(Sub.Stmt("update T_05 set s09=@p0 where sid=@p1 and s09='-'", name, _sid), Sub.Stmt("update T_05B set d19=1 where sid=@p0", _sid)))
             {
                 _s09 = name;
                 Run(string.Format("1|dgvMain_sid|{0}|{1}", _sid, name));
@@ -441,7 +438,7 @@ namespace MivoVex.UI
                 Msg(string.Format("单据：{0}入库的货品已经出库或者保存了出库单正准备出库，不能反审核！", _sid));
                 return;
             }
-            if (Exe(Cmd("update T_05 set s09='-' where sid=@p0 and s09<>'-'", _sid), Cmd("update T_05B set d19=0 where sid=@p0", _sid)))
+            if (Exe(Sub.Stmt("update T_05 set s09='-' where sid=@p0 and s09<>'-'", _sid), Sub.Stmt("update T_05B set d19=0 where sid=@p0", _sid)))
             {
                 _s09 = "-";
                 Run(string.Format("2|dgvMain_sid|{0}", _sid));
@@ -454,54 +451,17 @@ namespace MivoVex.UI
             Close();
         }
 
-        /// <summary>带参数的命令: 值依次对应 @p0, @p1 ...</summary>
-        private static DbCommand Cmd(string sql, params object[] vs)
-        {
-            DbCommand cmd;
-            if (AppConfig.CnDbType == 0) cmd = new OleDbCommand(sql);
-            else cmd = new SqlCommand(sql);
-            for (int i = 0; i < vs.Length; i++)
-            {
-                DbParameter p = cmd.CreateParameter();
-                p.ParameterName = "@p" + i;
-                p.Value = vs[i] ?? DBNull.Value;
-                if (AppConfig.CnDbType == 0 && vs[i] is DateTime) ((OleDbParameter)p).OleDbType = OleDbType.Date;
-                cmd.Parameters.Add(p);
-            }
-            return cmd;
-        }
-
-        private static DbCommand Insert(string table, Dictionary<string, object> row)
+        private static object[] Insert(string table, Dictionary<string, object> row)
         {
             List<string> ps = new List<string>();
             for (int i = 0; i < row.Count; i++) ps.Add("@p" + i);
-            return Cmd(string.Format("insert into {0} ({1}) values ({2})", table, string.Join(",", new List<string>(row.Keys).ToArray()), string.Join(",", ps.ToArray())), new List<object>(row.Values).ToArray());
+            return Sub.Stmt(string.Format("insert into {0} ({1}) values ({2})", table, string.Join(",", new List<string>(row.Keys).ToArray()), string.Join(",", ps.ToArray())), new List<object>(row.Values).ToArray());
         }
 
-        /// <summary>在一个事务中执行全部命令, 成功返回 true, 失败回滚</summary>
-        private static bool Exe(params DbCommand[] cmds)
+        /// <summary>在一个事务中执行全部语句, 成功返回 true, 失败回滚</summary>
+        private static bool Exe(params object[][] cmds)
         {
-            Sub.CnDb();
-            DbConnection cn;
-            if (AppConfig.CnDbType == 0) cn = AppConfig.oleCn;
-            else cn = AppConfig.sqlCn;
-            DbTransaction tr = cn.BeginTransaction();
-            try
-            {
-                foreach (DbCommand c in cmds)
-                {
-                    c.Connection = cn;
-                    c.Transaction = tr;
-                    c.ExecuteNonQuery();
-                }
-                tr.Commit();
-                return true;
-            }
-            catch (DbException)
-            {
-                tr.Rollback();
-                return false;
-            }
+            return Sub.ExeSqlNonQuery(new ArrayList(cmds)) == 1;
         }
     }
 }
