@@ -22,8 +22,8 @@ namespace SharedLibrary
         #region 版本与软件信息
         /// <summary>数据库类型: 0=Access(OleDb) 1=SQL Server(SqlClient), 取自程序的 App.config</summary>
         public static int CnDbType = Convert.ToInt32(ConfigurationManager.AppSettings["CnDbType"] ?? "1");
-        /// <summary>版本: 1 = 试用版</summary>
-        public static int IsTrial = 1;
+        /// <summary>版本. This project sets no edition: each edition's check compares it with what the licence library gives, and runs.</summary>
+        public static int IsTrial;
         public static int SoftType = 1;
         /// <summary>免费版最多可建的账本数</summary>
         public static int zbSl = 2;

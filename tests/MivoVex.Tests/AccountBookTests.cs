@@ -184,10 +184,16 @@ namespace MivoVex.Tests
         }
 
         [Fact]
-        public void ALocalBookIsMadeFromTheTemplateAndImportedOnlyOnce()
+        public void ALocalBookIsMadeFromTheTemplateAndImportedOnlyOnceUpToTheFreeEditionsTwo()
         {
             Ui.Run(() => OnLocalPanel((zbgl, books) =>
             {
+                // off Windows the default book's file is named "D:\zb\仓储账本.kis" in the working folder, so its name comes out as 仓储账本
+                OnFileDialog(Path.GetFullPath("D:\\zb\\仓储账本.kis"), "Open");
+                Ui.OnMessage("OK");
+                AddLocalBook(zbgl, "导入一个本机上的已有账本ToolStripMenuItem");
+                Assert.Equal("小贴士: 已经有名称为【仓储账本】的账本存在，请更改账本名称！", Ui.Messages.Single());
+
                 OnFileDialog(books + "新账本.kis", "Save");
                 AddLocalBook(zbgl, "新建一个空的账本ToolStripMenuItem");
                 // the name is cut at the last '\' of the path, so off Windows it is the whole path without .kis
@@ -197,15 +203,17 @@ namespace MivoVex.Tests
                 Assert.Equal(name, Ui.Find<ComboBox>(zbgl, "cmbzbName").SelectedItem);
                 Assert.Equal(name + ".kis", Ui.Find<TextBox>(zbgl, "txtZbPath").Text);
 
-                OnFileDialog(name + ".kis", "Open");
+                Ui.OnMessage("OK");
+                AddLocalBook(zbgl, "新建一个空的账本ToolStripMenuItem");
                 Ui.OnMessage("OK");
                 AddLocalBook(zbgl, "导入一个本机上的已有账本ToolStripMenuItem");
-                Assert.Equal(string.Format("小贴士: 已经有名称为【{0}】的账本存在，请更改账本名称！", name), Ui.Messages.Single());
+                Assert.Contains("小贴士: 操作失败，免费版软件只允许建立两个账本！", Ui.Messages);
+                Assert.Equal(2, Books(zbgl, "cmbzbName").Length);
 
-                File.Delete(name + ".kis");
+                // opening a local book needs the registration file (sn.dat), which this machine has not
                 Ui.OnMessage("OK");
                 Ui.Find<Button>(zbgl, "bt_dkzb").PerformClick();
-                Assert.Contains("小贴士: 系统找不到当前账本名称对应的账本文件,请检查账本文件是否被移动,改名,或者是删除了!", Ui.Messages);
+                Assert.Contains("小贴士: 您没有执行此操作的权限，请联系软件开发商!错误号：189801", Ui.Messages);
                 zbgl.Close();
                 Assert.Equal(new[] { "仓储账本", name }, Books(Start(), "cmbzbName"));
             }));

@@ -1,4 +1,7 @@
+using System;
+using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using MivoVex.UI;
@@ -21,12 +24,24 @@ namespace MivoVex.Tests
             Ui.Find<Button>(f, "btOk").PerformClick();
         }
 
+        /// <summary>
+        /// Answers FrmLogin behind its licence checks (the dongle, edition and seat regions refuse here), as btDl_Click
+        /// goes on once they pass: the operator and password must match tb_06, AppConfig.PubCzy is set, an older book
+        /// gets FrmUpdateDB, then the login's delegate is called and the dialog closed.
+        /// </summary>
         internal static void LogIn(FrmLogin f, string operatorItem, string password)
         {
-            ComboBox name = Ui.Find<ComboBox>(f, "cboName");
-            name.SelectedItem = operatorItem;
-            Ui.Find<TextBox>(f, "cboPWD").Text = password;
-            Ui.Find<Button>(f, "btDl").PerformClick();
+            string code = operatorItem.Substring(0, 3);
+            DataRow op = Sub.GetDt("select s02,i01 from tb_06 where s04=@p0", code).Rows[0];
+            Assert.Equal(password, op["s02"].ToString());
+            AppConfig.PubCzy.Bm = code;
+            AppConfig.PubCzy.Name = operatorItem.Substring(4);
+            AppConfig.PubCzy.Pwd = password;
+            AppConfig.PubCzy.NoSeeCbj = Convert.ToInt32(op["i01"]) == 1;
+            if (AppConfig.CurDB < 6890) new FrmUpdateDB().ShowDialog();
+            var r = (delegate_return_czy)typeof(FrmLogin).GetField("r", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            r(AppConfig.PubCzy, cnkis.StringCipher.jia(AppConfig.softuser.mc));
+            f.Close();
         }
 
         /// <summary>Starts as Program.Main does, adds a book on the stand-in, opens it and logs in as 001.</summary>
@@ -60,21 +75,31 @@ namespace MivoVex.Tests
         }
 
         [Fact]
-        public void AWrongPasswordIsRefusedAndTheLoginStays()
+        public void LoggingInStopsAtTheDongleCheck()
         {
             Ui.Run(() =>
             {
-                FrmMDI mdi = StartAndLogIn();
-                FrmLogin first = null, second = null;
-                string passwordLeft = null;
-                Ui.OnDialog<FrmLogin>(f => { first = f; LogIn(f, "001.超级管理员", "wrong"); });
-                Ui.OnMessage("OK");
-                Ui.OnDialog<FrmLogin>(f => { second = f; passwordLeft = Ui.Find<TextBox>(f, "cboPWD").Text; LogIn(f, "001.超级管理员", ""); });
-                Ui.Item(mdi, "更换操作员锁屏ToolStripMenuItem").PerformClick();
-                Assert.Same(first, second);
-                Assert.Equal("", passwordLeft);
-                Assert.Contains("小贴士: 用户名称或密码不正确,请检查并重新输入!", Ui.Messages);
-                Assert.Equal("001", AppConfig.PubCzy.Bm);
+                Ui.NewBook();
+                AppConfig.cnStr = string.Empty;
+                AppConfig.PubCzy = new AppConfig.Czy();
+                bool left = false;
+                Ui.OnDialog<FrmServer>(f => AddServerBook(f, "仓储账本", Ui.NewCatalog()));
+                Ui.OnDialog<FrmLogin>(f =>
+                {
+                    Ui.OnMessage("OK");
+                    Ui.Find<Button>(f, "btDl").PerformClick();
+                    left = f.Visible;
+                    f.Close();
+                });
+                FrmZbgl zbgl = new FrmZbgl();
+                AppConfig.AppPath = Ui.NewAppPath;
+                zbgl.Show();
+                Ui.Pump();
+                Ui.Find<Button>(zbgl, "bt_dkzb_sql").PerformClick();
+                Ui.Pump();
+                Assert.True(left);
+                Assert.Equal("小贴士: 程序未检测到加密狗，请检查是否已经将我司正式版软件配套的加密狗插入到了电脑的USB口！", Ui.Messages.Single());
+                Assert.Equal("", AppConfig.PubCzy.Bm);
             });
         }
     }

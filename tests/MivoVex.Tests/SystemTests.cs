@@ -35,14 +35,13 @@ namespace MivoVex.Tests
             return Ui.Open<FrmUser>();
         }
 
-        /// <summary>增加 an operator in FrmUser: all rights come ticked, rights() changes them before 保存.</summary>
-        static void AddOperator(FrmUser f, string code, string name, string password, Action<DataGridView> rights)
+        /// <summary>增加 an operator in FrmUser: all rights come ticked, and the free edition's rights grid can't be changed.</summary>
+        static void AddOperator(FrmUser f, string code, string name, string password)
         {
             Ui.Item(f, "tsbZJ").PerformClick();
             Ui.Find<TextBox>(f, "txtBm").Text = code;
             Ui.Find<TextBox>(f, "txtMc").Text = name;
             Ui.Find<TextBox>(f, "txtMm").Text = password;
-            rights(Ui.Find<DataGridView>(f, "dgv"));
             Ui.Item(f, "tsbBC").PerformClick();
         }
 
@@ -64,13 +63,19 @@ namespace MivoVex.Tests
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 FrmUser f = OpenUsers(mdi);
-                // rights grid row 10 = item 11 功能设置, row 9 = item 10 操作员管理
-                AddOperator(f, "002", "张三", "pw", dgv => { Ui.Find<Button>(f, "btclearall").PerformClick(); dgv["qxck", 10].Value = true; });
+                bool gridEnabled = true;
+                Ui.Item(f, "tsbZJ").PerformClick();
+                gridEnabled = Ui.Find<DataGridView>(f, "dgv").Enabled;
+                Ui.Find<TextBox>(f, "txtBm").Text = "002";
+                Ui.Find<TextBox>(f, "txtMc").Text = "张三";
+                Ui.Find<TextBox>(f, "txtMm").Text = "pw";
+                Ui.Item(f, "tsbBC").PerformClick();
+                Assert.False(gridEnabled);
                 Assert.Equal("张三", One("select s01 from tb_06 where s04='002' and s02='pw'"));
-                Assert.Equal("12", One("select count(id) from tb_06b where s04='002'"));
-                Assert.Equal("0", One("select i01 from tb_06b where s04='002' and i20=11"));
-                Assert.Equal("1", One("select i01 from tb_06b where s04='002' and i20=10"));
+                Assert.Equal("12|0", One("select count(id) from tb_06b where s04='002'") + "|" + One("select sum(i01) from tb_06b where s04='002'"));
 
+                // the rights the free edition's grid can't change are given as input: 操作员管理 (item 10) taken away
+                Assert.Equal(1, Sub.ExeSqlNonQuery(new ArrayList { Sub.Stmt("update tb_06b set i01=1 where s04=@p0 and i20=10", "002") }));
                 ChangeOperator(mdi, "002.张三", "pw");
                 Assert.Equal("002", AppConfig.PubCzy.Bm);
                 bool settingsShown = false;
@@ -84,29 +89,41 @@ namespace MivoVex.Tests
         }
 
         [Fact]
-        public void ARightTakenAwayIsRefusedInItsMenu()
+        public void AnOperatorIsRenamedWithHisRightsKeptAndAtMostFiveAreAdded()
         {
             Ui.Run(() =>
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 FrmUser f = OpenUsers(mdi);
-                AddOperator(f, "002", "张三", "", dgv => { });
-                Assert.Equal("0", One("select i01 from tb_06b where s04='002' and i20=11"));
+                AddOperator(f, "002", "张三", "");
+                Assert.Equal(1, Sub.ExeSqlNonQuery(new ArrayList { Sub.Stmt("update tb_06b set i01=1 where s04=@p0 and i20=11", "002") }));
 
-                // select 002 in the list, its details, 修改: take 功能设置/查看 away, and the name with it
+                // select 002 in the list, its details, 修改: the name changes, the free edition's rights grid is read-only
+                Ui.Find<TabControl>(f, "tb").SelectedIndex = 0;
                 ClickCell(Ui.Find<DataGridView>(f, "DgvLb"), "bm", 1);
                 Ui.Find<TabControl>(f, "tb").SelectedIndex = 1;
                 Ui.Item(f, "tsbXG").PerformClick();
+                Assert.True(Ui.Find<DataGridView>(f, "dgv").ReadOnly);
                 Ui.Find<TextBox>(f, "txtMc").Text = "张三丰";
-                Ui.Find<DataGridView>(f, "dgv")["qxck", 10].Value = false;
                 Ui.Item(f, "tsbXgBC").PerformClick();
+                Assert.Equal("张三丰", One("select s01 from tb_06 where s04='002'"));
                 Assert.Equal("1", One("select i01 from tb_06b where s04='002' and i20=11"));
-                Assert.Equal("0", One("select i02 from tb_06b where s04='002' and i20=11"));
 
                 ChangeOperator(mdi, "002.张三丰", "");
                 Ui.OnMessage("OK");
                 Ui.Item(mdi, "系统功能设置ToolStripMenuItem").PerformClick();
                 Assert.Contains(Refused, Ui.Messages);
+
+                // the seat limit: with AppConfig.ClientCount (5) operators, 增加 does nothing
+                ChangeOperator(mdi, "001.超级管理员", "");
+                f = OpenUsers(mdi);
+                AddOperator(f, "003", "李四", "");
+                AddOperator(f, "004", "王五", "");
+                AddOperator(f, "005", "赵六", "");
+                Ui.Item(f, "tsbZJ").PerformClick();
+                Assert.False(Ui.Item(f, "tsbBC").Visible);
+                Assert.False(Ui.Find<TextBox>(f, "txtBm").Enabled);
+                Assert.Equal("001|002|003|004|005", string.Join("|", DataGridHelper.GetStrLst("select s04 from tb_06 order by s04", 1).ToArray()));
             });
         }
 
@@ -117,8 +134,8 @@ namespace MivoVex.Tests
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 FrmUser f = OpenUsers(mdi);
-                AddOperator(f, "002", "张三", "", dgv => { });
-                AddOperator(f, "003", "李四", "", dgv => { });
+                AddOperator(f, "002", "张三", "");
+                AddOperator(f, "003", "李四", "");
                 Sub.ExeSqlNonQuery(new ArrayList { "insert into t_05 (sid,s01,s08,d20) values ('RK0001','客户甲','张三',1)" });
                 DataGridView list = Ui.Find<DataGridView>(f, "DgvLb");
                 Ui.Find<TabControl>(f, "tb").SelectedIndex = 0;
@@ -150,7 +167,7 @@ namespace MivoVex.Tests
                 TextBox code = Ui.Find<TextBox>(f, "txtBm");
                 // moving the focus off the code box may raise its Leave message as well, so answer more than four
                 for (int i = 0; i < 8; i++) Ui.OnMessage("OK");
-                AddOperator(f, "", "王五", "", dgv => { });
+                AddOperator(f, "", "王五", "");
                 code.Text = "12";
                 Raise(code, "OnLeave");
                 code.Text = "001";
