@@ -88,6 +88,22 @@ namespace MivoVex.Tests
         }
 
         [Fact]
+        public void OpeningWithNoServerBookIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Ui.NewBook();
+                AppConfig.cnStr = string.Empty;
+                Ui.OnDialog<FrmServer>(f => Ui.Find<Button>(f, "btCancel").PerformClick());
+                FrmZbgl zbgl = Start();
+                Ui.OnMessage("OK");
+                Ui.Find<Button>(zbgl, "bt_dkzb_sql").PerformClick();
+                Assert.Equal("小贴士: 账本信息错误，无法打开账本，请检查！", Ui.Messages.Single());
+                Assert.True(zbgl.Visible);
+            });
+        }
+
+        [Fact]
         public void AServerBookIsRenamedButNotToAnEmptyOrATakenName()
         {
             Ui.Run(() =>

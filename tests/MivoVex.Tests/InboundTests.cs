@@ -34,15 +34,21 @@ namespace MivoVex.Tests
             return Ui.Open<FrmRK>();
         }
 
-        /// <summary>Fills the editor: customer and one line per (goods code, quantity, area/volume, weight).</summary>
+        /// <summary>Fills the editor: customer and one line per (goods code, quantity, area/volume, weight); 计租方式, 租价 and the warehouse come with the goods.</summary>
         internal static void Enter(InboundOrderEditForm f, string customer, params (string goods, decimal qty, decimal area, decimal weight)[] lines)
         {
             Ui.Find<ComboBox>(f, "cmbS01").SelectedItem = customer;
             DataGridView g = Ui.Find<DataGridView>(f, "dgvDetail");
             foreach (var l in lines)
             {
-                int r = g.Rows.Add();
-                g["dgvDetail_s01", r].Value = l.goods;
+                // as a user does: the goods code is chosen in the new (*) row, which becomes a line when the cell is left
+                int r = g.NewRowIndex;
+                g.CurrentCell = g["dgvDetail_s01", r];
+                g.BeginEdit(true);
+                ComboBox code = (ComboBox)g.EditingControl;
+                code.SelectedIndex = code.Items.IndexOf(l.goods);
+                g.CurrentCell = g["dgvDetail_d01", r];
+                Ui.Pump(50);
                 g["dgvDetail_d01", r].Value = l.qty.ToString();
                 g["dgvDetail_d02", r].Value = l.area.ToString();
                 g["dgvDetail_d03", r].Value = l.weight.ToString();
@@ -222,23 +228,27 @@ namespace MivoVex.Tests
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 SeedBaseData();
+                string kept = ReceiveGoods(mdi, "客户乙", ("HP002", 4, 1, 0));
                 string sid = ReceiveGoods(mdi, "客户甲", ("HP001", 10, 0, 20));
                 FrmRK rk = OpenList(mdi);
                 DataGridView list = Ui.Find<DataGridView>(rk, "dgvMain");
                 Assert.Equal("超级管理员", list["dgvMain_s09", RowOf(list, sid)].Value);
-                Assert.Equal("1", Sub.GetOneStr("select d19 from T_05B"));
+                Assert.Equal("1", Sub.GetOneStr("select d19 from T_05B where sid='" + sid + "'"));
                 Ui.OnDialog<InboundOrderEditForm>(f =>
                 {
                     Ui.Item(f, "tsbFsh").PerformClick();
                     Assert.Equal("-", list["dgvMain_s09", RowOf(list, sid)].Value);
-                    Assert.Equal("0", Sub.GetOneStr("select d19 from T_05B"));
+                    Assert.Equal("0", Sub.GetOneStr("select d19 from T_05B where sid='" + sid + "'"));
                     Ui.OnMessage("OK");
                     Ui.Item(f, "tsbSC").PerformClick();
                 });
                 list.CurrentCell = list["dgvMain_s01", RowOf(list, sid)];
                 Raise(list, "OnCellDoubleClick", new DataGridViewCellEventArgs(3, RowOf(list, sid)));
-                Assert.Equal(1, list.Rows.Count);
-                Assert.Equal("0 0", Sub.GetOneStr("select count(id) from T_05") + " " + Sub.GetOneStr("select count(id) from T_05B"));
+                // the other order stays in the list, and the editor has closed
+                Assert.Equal(2, list.Rows.Count);
+                Assert.Equal(kept, list.Rows[0].Cells["dgvMain_sid"].Value);
+                Assert.Empty(Application.OpenForms.OfType<InboundOrderEditForm>());
+                Assert.Equal("1 1", Sub.GetOneStr("select count(id) from T_05") + " " + Sub.GetOneStr("select count(id) from T_05B"));
             });
         }
 

@@ -187,7 +187,7 @@ namespace MivoVex.Tests
         }
 
         [Fact]
-        public void AnOrderWithoutLinesMoreThanTheLotOrAnApprovedOrderIsRefused()
+        public void AnOrderWithoutLinesOrCustomerMoreThanTheLotOrAnApprovedOrderIsRefused()
         {
             Ui.Run(() =>
             {
@@ -199,9 +199,15 @@ namespace MivoVex.Tests
                 OutboundOrderForm list = OpenList(mdi);
                 Ui.OnDialog<FrmCKD>(f =>
                 {
+                    ComboBox customer = Ui.Find<ComboBox>(f, "cmbs01");
+                    customer.Text = "客户A";
                     Ui.OnMessage("OK");
                     Ui.Item(f, "tsbBc").PerformClick();
                     Pick(f, g => { }, lot[1]);
+                    customer.Text = "";
+                    Ui.OnMessage("OK");
+                    Ui.Item(f, "tsbBc").PerformClick();
+                    customer.Text = "客户A";
                     Grid(f, "dgvDetail")["dgvDetail_d03", 0].Value = "3.6";
                     Ui.OnMessage("OK");
                     Ui.Item(f, "tsbBc").PerformClick();
@@ -209,6 +215,7 @@ namespace MivoVex.Tests
                 });
                 Ui.Item(list, "tsbZJ").PerformClick();
                 Assert.Contains("小贴士: 单据中还没有货品，请先点击上方的【选择货品】添加要出库的货品！", Ui.Messages);
+                Assert.Contains("小贴士: 【客户名称】为必填项，不能为空，请选择客户！", Ui.Messages);
                 Assert.Contains("小贴士: 第1行货品【钢板】的出库数量超过了该批次的剩余库存（剩余数量：7.00，面/体积：14.00，重量：3.50），不能保存！", Ui.Messages);
                 Assert.Equal("2", Sub.GetOneStr("select count(id) from T_05 where d20=0"));
 

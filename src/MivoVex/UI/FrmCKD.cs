@@ -262,6 +262,11 @@ namespace MivoVex.UI
         private void tsbBc_Click(object sender, EventArgs e)
         {
             dgvDetail.EndEdit();
+            if (cmbs01.Text.Trim() == "")
+            {
+                Msg("【客户名称】为必填项，不能为空，请选择客户！");
+                return;
+            }
             if (dgvDetail.Rows.Count == 0)
             {
                 Msg("单据中还没有货品，请先点击上方的【选择货品】添加要出库的货品！");

@@ -237,7 +237,6 @@ namespace MivoVex.UI
                 xs.Add(string.Format("dgvMain_d01|1|{0}", AppConfig.XswFmtStr_Sl));//数量
                 xs.Add(string.Format("dgvMain_d02|1|{0}", AppConfig.XswFmtStr_Sl));//面积/体积
                 xs.Add(string.Format("dgvMain_d03|1|{0}", AppConfig.XswFmtStr_Sl));//重量
-                xs.Add(string.Format("dgvMain_d04|1|{0}", AppConfig.XswFmtStr_Je));
                 xs.Add(string.Format("dgvMain_d05|1|{0}", AppConfig.XswFmtStr_Je));//装卸费
                 xs.Add(string.Format("dgvMain_d06|1|{0}", AppConfig.XswFmtStr_Je));//配送费
                 xs.Add(string.Format("dgvMain_d07|1|{0}", AppConfig.XswFmtStr_Je));//监管费

@@ -562,7 +562,7 @@ namespace MivoVex.UI
         #region//打开账本
         private void bt_dkzb_sql_Click(object sender, EventArgs e)
         {
-            AppConfig.zbMc = this.cmbzbName_sql.SelectedItem.ToString();
+            AppConfig.zbMc = Convert.ToString(this.cmbzbName_sql.SelectedItem);
             AppConfig.zbPath = txtZbPath_sql.Text;
             if (this.cmbzbName_sql.SelectedIndex != -1 && File.Exists(string.Format("{0}serverlst.dat", AppConfig.AppPath)))
             {

@@ -193,6 +193,12 @@ namespace MivoVex.UI
         {
             if (e.RowIndex < 0) return;
             DataGridViewRow row = dgvDetail.Rows[e.RowIndex];
+            if (row.IsNewRow)
+            {
+                //新行录入的值先落在占位行上(Mono 不保留写到占位行的值), 待它成为正式行后再带出
+                BeginInvoke((Action)(() => { if (e.RowIndex < dgvDetail.Rows.Count && !dgvDetail.Rows[e.RowIndex].IsNewRow) dgvDetail_CellValueChanged(sender, e); }));
+                return;
+            }
             string col = dgvDetail.Columns[e.ColumnIndex].Name;
             if (col == "dgvDetail_s05")
             {
