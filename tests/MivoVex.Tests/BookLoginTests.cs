@@ -52,13 +52,19 @@ namespace MivoVex.Tests
             AppConfig.cnStr = string.Empty;
             Ui.OnDialog<FrmServer>(f => AddServerBook(f, "仓储账本", catalog));
             Ui.OnDialog<FrmLogin>(f => LogIn(f, "001.超级管理员", ""));
+            OpenTheServerBook();
+            return Ui.Open<FrmMDI>();
+        }
+
+        /// <summary>Starts 【账本管理】 as Program.Main does, with the program's files in this job's folder, and clicks 打开账本.</summary>
+        internal static void OpenTheServerBook()
+        {
             FrmZbgl zbgl = new FrmZbgl();
             AppConfig.AppPath = Ui.NewAppPath;
             zbgl.Show();
             Ui.Pump();
             Ui.Find<Button>(zbgl, "bt_dkzb_sql").PerformClick();
             Ui.Pump();
-            return Ui.Open<FrmMDI>();
         }
 
         [Fact]
@@ -91,12 +97,7 @@ namespace MivoVex.Tests
                     left = f.Visible;
                     f.Close();
                 });
-                FrmZbgl zbgl = new FrmZbgl();
-                AppConfig.AppPath = Ui.NewAppPath;
-                zbgl.Show();
-                Ui.Pump();
-                Ui.Find<Button>(zbgl, "bt_dkzb_sql").PerformClick();
-                Ui.Pump();
+                OpenTheServerBook();
                 Assert.True(left);
                 Assert.Equal("小贴士: 程序未检测到加密狗，请检查是否已经将我司正式版软件配套的加密狗插入到了电脑的USB口！", Ui.Messages.Single());
                 Assert.Equal("", AppConfig.PubCzy.Bm);

@@ -35,14 +35,16 @@ namespace MivoVex.Tests
             return Ui.Open<FrmUser>();
         }
 
-        /// <summary>增加 an operator in FrmUser: all rights come ticked, and the free edition's rights grid can't be changed.</summary>
-        static void AddOperator(FrmUser f, string code, string name, string password)
+        /// <summary>增加 an operator in FrmUser: all rights come ticked. Returns whether the rights grid was enabled while filling in.</summary>
+        static bool AddOperator(FrmUser f, string code, string name, string password)
         {
             Ui.Item(f, "tsbZJ").PerformClick();
+            bool rightsEnabled = Ui.Find<DataGridView>(f, "dgv").Enabled;
             Ui.Find<TextBox>(f, "txtBm").Text = code;
             Ui.Find<TextBox>(f, "txtMc").Text = name;
             Ui.Find<TextBox>(f, "txtMm").Text = password;
             Ui.Item(f, "tsbBC").PerformClick();
+            return rightsEnabled;
         }
 
         static void ChangeOperator(FrmMDI mdi, string operatorItem, string password)
@@ -63,14 +65,8 @@ namespace MivoVex.Tests
             {
                 FrmMDI mdi = BookLoginTests.StartAndLogIn();
                 FrmUser f = OpenUsers(mdi);
-                bool gridEnabled = true;
-                Ui.Item(f, "tsbZJ").PerformClick();
-                gridEnabled = Ui.Find<DataGridView>(f, "dgv").Enabled;
-                Ui.Find<TextBox>(f, "txtBm").Text = "002";
-                Ui.Find<TextBox>(f, "txtMc").Text = "张三";
-                Ui.Find<TextBox>(f, "txtMm").Text = "pw";
-                Ui.Item(f, "tsbBC").PerformClick();
-                Assert.False(gridEnabled);
+                // the free edition's rights grid can't be changed
+                Assert.False(AddOperator(f, "002", "张三", "pw"));
                 Assert.Equal("张三", One("select s01 from tb_06 where s04='002' and s02='pw'"));
                 Assert.Equal("12|0", One("select count(id) from tb_06b where s04='002'") + "|" + One("select sum(i01) from tb_06b where s04='002'"));
 
@@ -212,12 +208,7 @@ namespace MivoVex.Tests
                 // the next start: 账本管理 opens the same book, getSysSet reads the settings
                 mdi.Dispose();
                 Ui.OnDialog<FrmLogin>(l => BookLoginTests.LogIn(l, "001.超级管理员", ""));
-                FrmZbgl zbgl = new FrmZbgl();
-                AppConfig.AppPath = Ui.NewAppPath;
-                zbgl.Show();
-                Ui.Pump();
-                Ui.Find<Button>(zbgl, "bt_dkzb_sql").PerformClick();
-                Ui.Pump();
+                BookLoginTests.OpenTheServerBook();
                 mdi = Ui.Open<FrmMDI>();
                 Assert.Equal("{0:#0.000}", AppConfig.XswFmtStr_Sl);
                 Ui.Item(mdi, "入库单ToolStripMenuItem1").PerformClick();
