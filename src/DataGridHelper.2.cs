@@ -194,18 +194,20 @@ public static partial class DataGridHelper
             OleDbDataReader drSql = SharedLibrary.Sub.GetOleDbReader(ssql);
             while (drSql.Read())
             {
-                int i = Convert.ToInt32(drSql[zdmc].ToString());
+                int i; try { i = Convert.ToInt32(drSql[zdmc].ToString()); } finally { drSql.Close(); }
                 if (i == 0) { GC.Collect(); return true; } else { GC.Collect(); return false; }
             }
+            drSql.Close();
         }
         else
         {
             SqlDataReader drSql = SharedLibrary.Sub.GetSqlReader(ssql);
             while (drSql.Read())
             {
-                int i = Convert.ToInt32(drSql[zdmc].ToString());
+                int i; try { i = Convert.ToInt32(drSql[zdmc].ToString()); } finally { drSql.Close(); }
                 if (i == 0) { GC.Collect(); return true; } else { GC.Collect(); return false; }
             }
+            drSql.Close();
         }
         GC.Collect();
         return false;
@@ -249,7 +251,8 @@ public static partial class DataGridHelper
             // than system or linked ones.
             sql = String.Format("select * from MSysObjects where name= '{0}' and type=1 and flags=0", EscapeSql(TbName));
             OleDbDataReader dr = SharedLibrary.Sub.GetOleDbReader(sql);
-            while (dr.Read()) { GC.Collect(); return true; }
+            while (dr.Read()) { dr.Close(); GC.Collect(); return true; }
+            dr.Close();
         }
         else
         {
@@ -257,7 +260,8 @@ public static partial class DataGridHelper
             // existing.
             sql = String.Format("select * from sysobjects where name='{0}'", EscapeSql(TbName));
             SqlDataReader dr = SharedLibrary.Sub.GetSqlReader(sql);
-            while (dr.Read()) { GC.Collect(); return true; }
+            while (dr.Read()) { dr.Close(); GC.Collect(); return true; }
+            dr.Close();
         }
         GC.Collect();
         return false;
