@@ -26,7 +26,7 @@ public static partial class DataGridHelper
         // totalled and made visible.
         if (AppConfig.CnDbType == 0)   //access
         {
-            OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr);
+            using (OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr))
             while (drow.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -106,7 +106,7 @@ public static partial class DataGridHelper
             // This uses the same cell layout as the Access branch. A change to one branch must be
             // made in the other too, or the column positions and the total will not match between
             // databases.
-            SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr);
+            using (SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr))
             while (sdreader.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -186,7 +186,7 @@ public static partial class DataGridHelper
         dgv.Visible = false;
         if (AppConfig.CnDbType == 0)   //access
         {
-            OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr);
+            using (OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr))
             while (drow.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -261,7 +261,7 @@ public static partial class DataGridHelper
         {
             // This must keep the Access branch's cell order, or the total lands on the wrong
             // column for SQL Server users.
-            SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr);
+            using (SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr))
             while (sdreader.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -338,7 +338,7 @@ public static partial class DataGridHelper
         dgv.Visible = false;
         if (AppConfig.CnDbType == 0)   //access
         {
-            OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr);
+            using (OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr))
             while (drow.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -406,7 +406,7 @@ public static partial class DataGridHelper
         else if (AppConfig.CnDbType == 1)
         {
             // This must keep the Access branch's cell order so column 7 stays the quantity.
-            SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr);
+            using (SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr))
             while (sdreader.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -484,7 +484,7 @@ public static partial class DataGridHelper
         dgv.Visible = false;
         if (AppConfig.CnDbType == 0)   //access
         {
-            OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr);
+            using (OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(sqlstr))
             while (drow.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -557,7 +557,7 @@ public static partial class DataGridHelper
         else if (AppConfig.CnDbType == 1)
         {
             // This must keep the Access branch's layout so cells 7 and 8 stay quantity and amount.
-            SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr);
+            using (SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(sqlstr))
             while (sdreader.Read())
             {
                 DataGridViewRow dgvrow = new DataGridViewRow();
@@ -649,7 +649,8 @@ public static partial class DataGridHelper
         // which accept only 1.
         if (AppConfig.CnDbType == 0)
         {
-            OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(strsql);
+            using (OleDbDataReader drow = SharedLibrary.Sub.GetOleDbReader(strsql))
+            {
             // Rows are cleared only after the reader is obtained, so if the query throws, the
             // previous lines stay on screen.
             dgv.Rows.Clear();
@@ -697,13 +698,15 @@ public static partial class DataGridHelper
 
                 dgv.Rows.Add(dgvrow);
             }
+            }
             // Quantity is cell 5 in this layout, after the link, code, name, spec and unit cells.
             SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         else
         {
             // This must keep the Access branch's cell order so cell 5 stays the quantity.
-            SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(strsql);
+            using (SqlDataReader sdreader = SharedLibrary.Sub.GetSqlReader(strsql))
+            {
             dgv.Rows.Clear();
 
             while (sdreader.Read())
@@ -743,6 +746,7 @@ public static partial class DataGridHelper
                 dgvrow.Cells.Add(dgvcell);
 
                 dgv.Rows.Add(dgvrow);
+            }
             }
             // Quantity is cell 5 here as well.
             SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
