@@ -19,7 +19,8 @@ public static partial class DataGridHelper
 		// empty, but the totals still run.
 		if (SharedLibrary.AppConfig.CnDbType == 0)
 		{
-			System.Data.OleDb.OleDbDataReader dr = SharedLibrary.Sub.GetOleDbReader(sqlstr);
+			using (System.Data.OleDb.OleDbDataReader dr = SharedLibrary.Sub.GetOleDbReader(sqlstr))
+			{
 			while (dr.Read())
 			{
 				var row = new DataGridViewRow();
@@ -112,10 +113,12 @@ public static partial class DataGridHelper
 				row.Cells.Add(cell);
 				dgv.Rows.Add(row);
 			}
+			}
 		}
 		else if (SharedLibrary.AppConfig.CnDbType == 1)
 		{
-			System.Data.SqlClient.SqlDataReader dr = SharedLibrary.Sub.GetSqlReader(sqlstr);
+			using (System.Data.SqlClient.SqlDataReader dr = SharedLibrary.Sub.GetSqlReader(sqlstr))
+			{
 			while (dr.Read())
 			{
 				var row = new DataGridViewRow();
@@ -194,6 +197,7 @@ public static partial class DataGridHelper
 				cell.Value = dr["djfz"].ToString();
 				row.Cells.Add(cell);
 				dgv.Rows.Add(row);
+			}
 			}
 		}
 		// Runs after all rows are in place, so the totals cover every line just loaded.
@@ -436,7 +440,7 @@ public static partial class DataGridHelper
                 else
                 {
                     str_str.Add(string.Format("update tb_55 set s01='{0}',s02='{1}',s03='{2}',s04='{3}',s05='{4}',s06='{5}',s07='{6}',s08='{7}',s09='{8}',d01={9},dt01=#{10}#,dt02=#{11}#,st='{12}' where s01='{13}'", SqlQuote(newscdh), SqlQuote(strysdh), SqlQuote(strddkh), SqlQuote(strscbm), "", SqlQuote(strjbr), SqlQuote(strzdr), SqlQuote(strshr), SqlQuote(strdjfz), dblds, dtxdrq.ToString("yyyy-MM-dd"), dtyjwcrq.ToString("yyyy-MM-dd"), st, SqlQuote(oldscdh)));
-                    str_str.Add(string.Format("delete from tb_55b where s10='{0}'", SqlQuote(oldscdh)));
+                    str_str.Insert(0, string.Format("delete from tb_55b where s10='{0}'", SqlQuote(oldscdh)));
                 }
             }
             else
@@ -448,7 +452,7 @@ public static partial class DataGridHelper
                 else
                 {
                     str_str.Add(string.Format("update tb_55 set s01='{0}',s02='{1}',s03='{2}',s04='{3}',s05='{4}',s06='{5}',s07='{6}',s08='{7}',s09='{8}',d01={9},dt01='{10}',dt02='{11}',st='{12}' where s01='{13}'", SqlQuote(newscdh), SqlQuote(strysdh), SqlQuote(strddkh), SqlQuote(strscbm), "", SqlQuote(strjbr), SqlQuote(strzdr), SqlQuote(strshr), SqlQuote(strdjfz), dblds, dtxdrq.ToString("yyyy-MM-dd"), dtyjwcrq.ToString("yyyy-MM-dd"), st, SqlQuote(oldscdh)));
-                    str_str.Add(string.Format("delete from tb_55b where s10='{0}'", SqlQuote(oldscdh)));
+                    str_str.Insert(0, string.Format("delete from tb_55b where s10='{0}'", SqlQuote(oldscdh)));
                 }
             }
             int res = SharedLibrary.Sub.ExeSqlNonQuery(str_str);
