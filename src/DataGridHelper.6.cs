@@ -546,6 +546,7 @@ public static partial class DataGridHelper
                     hplst.Add(rd_strlst[0].ToString());
                 }
             }
+            rd_strlst.Close();
         }
         else
         {
@@ -563,6 +564,7 @@ public static partial class DataGridHelper
                     hplst.Add(rd_strlst2[0].ToString());
                 }
             }
+            rd_strlst2.Close();
         }
 
         GC.Collect();
