@@ -41,6 +41,7 @@ public static partial class DataGridHelper
             // Convert.ToInt16 throws OverflowException when jclx lies outside the short range.
             hpkc.jclx = Convert.ToInt16(oleDbReader["jclx"].ToString());
           }
+          oleDbReader.Close();
         }
         else if (qh == 1)
         {
@@ -55,6 +56,7 @@ public static partial class DataGridHelper
             hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
             hpkc.jclx = Convert.ToInt16(oleDbReader["jclx"].ToString());
           }
+          oleDbReader.Close();
         }
         else if (qh == -1)
         {
@@ -69,6 +71,7 @@ public static partial class DataGridHelper
             hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
             hpkc.jclx = Convert.ToInt16(oleDbReader["jclx"].ToString());
           }
+          oleDbReader.Close();
         }
       }
       else if (qh == 0)
@@ -83,6 +86,7 @@ public static partial class DataGridHelper
           hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           hpkc.jclx = Convert.ToInt16(oleDbReader["jclx"].ToString());
         }
+        oleDbReader.Close();
       }
       else if (qh == 1)
       {
@@ -95,6 +99,7 @@ public static partial class DataGridHelper
           hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           hpkc.jclx = Convert.ToInt16(oleDbReader["jclx"].ToString());
         }
+        oleDbReader.Close();
       }
       else if (qh == -1)
       {
@@ -107,6 +112,7 @@ public static partial class DataGridHelper
           hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           hpkc.jclx = Convert.ToInt16(oleDbReader["jclx"].ToString());
         }
+        oleDbReader.Close();
       }
     }
     else if (lx == 1)
@@ -124,6 +130,7 @@ public static partial class DataGridHelper
           hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           hpkc.jclx = Convert.ToInt16(sqlReader["jclx"].ToString());
         }
+        sqlReader.Close();
       }
       else if (qh == 1)
       {
@@ -136,6 +143,7 @@ public static partial class DataGridHelper
           hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           hpkc.jclx = Convert.ToInt16(sqlReader["jclx"].ToString());
         }
+        sqlReader.Close();
       }
       else if (qh == -1)
       {
@@ -148,6 +156,7 @@ public static partial class DataGridHelper
           hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           hpkc.jclx = Convert.ToInt16(sqlReader["jclx"].ToString());
         }
+        sqlReader.Close();
       }
     }
     else if (qh == 0)
@@ -161,6 +170,7 @@ public static partial class DataGridHelper
         hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
         hpkc.jclx = Convert.ToInt16(sqlReader["jclx"].ToString());
       }
+      sqlReader.Close();
     }
     else if (qh == 1)
     {
@@ -173,6 +183,7 @@ public static partial class DataGridHelper
         hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
         hpkc.jclx = Convert.ToInt16(sqlReader["jclx"].ToString());
       }
+      sqlReader.Close();
     }
     else if (qh == -1)
     {
@@ -185,6 +196,7 @@ public static partial class DataGridHelper
         hpkc.je = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["je"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
         hpkc.jclx = Convert.ToInt16(sqlReader["jclx"].ToString());
       }
+      sqlReader.Close();
     }
     GC.Collect();
     return hpkc;
@@ -214,9 +226,11 @@ public static partial class DataGridHelper
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader[0].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
         numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader[1].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
         numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader[2].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+        oleDbReader.Close();
       }
       else
       {
+        oleDbReader.Close();
         // No ledger entry falls on or before dt, so the figures come from tb_01 instead. There d01
         // is read as quantity and d02 as total value. If tb_01 has no row for hpId either, all
         // three figures stay zero.
@@ -242,6 +256,7 @@ public static partial class DataGridHelper
             numArray[2] = Math.Round(Convert.ToDecimal("0"), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           }
         }
+        oleDbReader2.Close();
       }
     }
     else
@@ -257,9 +272,11 @@ public static partial class DataGridHelper
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader[0].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
         numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader[1].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
         numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader[2].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+        sqlReader.Close();
       }
       else
       {
+        sqlReader.Close();
         SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d01,d02 from tb_01 where id={0}", (object) hpId));
         if (sqlReader2.Read())
         {
@@ -277,6 +294,7 @@ public static partial class DataGridHelper
             numArray[2] = Math.Round(Convert.ToDecimal("0"), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           }
         }
+        sqlReader2.Close();
       }
     }
     GC.Collect();
@@ -308,9 +326,11 @@ public static partial class DataGridHelper
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
           numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+          oleDbReader.Close();
         }
         else
         {
+          oleDbReader.Close();
           // Fallback to the item's s01='-1' row. The loop reads every such row, so when there are
           // several the last one returned wins, and no order is set. With none, the result stays
           // zero.
@@ -321,6 +341,7 @@ public static partial class DataGridHelper
             numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
             numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           }
+          oleDbReader2.Close();
         }
       }
       else if (qh == 1)
@@ -333,9 +354,11 @@ public static partial class DataGridHelper
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
           numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+          oleDbReader.Close();
         }
         else
         {
+          oleDbReader.Close();
           OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
           while (oleDbReader2.Read())
           {
@@ -343,6 +366,7 @@ public static partial class DataGridHelper
             numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
             numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           }
+          oleDbReader2.Close();
         }
       }
       else if (qh == -1)
@@ -355,9 +379,11 @@ public static partial class DataGridHelper
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
           numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+          oleDbReader.Close();
         }
         else
         {
+          oleDbReader.Close();
           OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
           while (oleDbReader2.Read())
           {
@@ -365,6 +391,7 @@ public static partial class DataGridHelper
             numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
             numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
           }
+          oleDbReader2.Close();
         }
       }
     }
@@ -377,9 +404,11 @@ public static partial class DataGridHelper
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
         numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
         numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+        sqlReader.Close();
       }
       else
       {
+        sqlReader.Close();
         SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
         while (sqlReader2.Read())
         {
@@ -387,6 +416,7 @@ public static partial class DataGridHelper
           numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
         }
+        sqlReader2.Close();
       }
     }
     else if (qh == 1)
@@ -397,9 +427,11 @@ public static partial class DataGridHelper
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
         numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
         numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+        sqlReader.Close();
       }
       else
       {
+        sqlReader.Close();
         SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
         while (sqlReader2.Read())
         {
@@ -407,6 +439,7 @@ public static partial class DataGridHelper
           numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
         }
+        sqlReader2.Close();
       }
     }
     else if (qh == -1)
@@ -417,9 +450,11 @@ public static partial class DataGridHelper
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
         numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
         numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
+        sqlReader.Close();
       }
       else
       {
+        sqlReader.Close();
         SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
         while (sqlReader2.Read())
         {
@@ -427,6 +462,7 @@ public static partial class DataGridHelper
           numArray[1] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d05"].ToString())), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d06"].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
         }
+        sqlReader2.Close();
       }
     }
     GC.Collect();
