@@ -375,6 +375,7 @@ public static partial class DataGridHelper
             decimal last_yf, ysje, sdje, qkje, kyqk;
             last_yf = ysje = sdje = qkje = kyqk = 0;
             DataTable orgTab;
+            int firstRow = 1;
             // Each entry is "partner, start st, flag" joined by AppConfig.ch. The flag "T"
             // recalculates every document of the partner. Otherwise only documents from the start
             // st onwards are recalculated.
@@ -385,17 +386,20 @@ public static partial class DataGridHelper
             else
             {
                 orgTab = SharedLibrary.Sub.GetDt(string.Format("select st,d06,d07,d08,d09 from tb_05 where s03='{0}' and i02 in (-1,0) and st>='{1}' order by st", EscapeSqlLiteral(cs[0].ToString()), EscapeSqlLiteral(cs[1].ToString())));
+                DataTable prev = SharedLibrary.Sub.GetDt("select top 1 d09 from tb_05 where s03=@p0 and i02 in (-1,0) and st<@p1 order by st desc", cs[0], cs[1]);
+                if (prev.Rows.Count > 0) { last_yf = Convert.ToDecimal(prev.Rows[0]["d09"].ToString()); firstRow = 0; }
             }
             if (orgTab.Rows.Count > 0)
             {
                 //知道单位及起始单据之后，再计算销售单的金额
                 //计算金额
                 //当第一张单扣除之前的结存
-                last_yf = Convert.ToDecimal(orgTab.Rows[0]["d09"].ToString());
-                // Row 0 is never rewritten; its d09 is the opening balance. Each later row gets
+                if (firstRow == 1) last_yf = Convert.ToDecimal(orgTab.Rows[0]["d09"].ToString());
+                // Row 0 is rewritten only when an earlier document supplies the opening balance;
+                // otherwise its d09 is the opening balance. Each later row gets
                 // d06 = previous balance and d09 = d06 + d07 - d08. For example, 100 + 50 - 30 =
                 // 120.
-                for (int j = 1; j < orgTab.Rows.Count; j++)
+                for (int j = firstRow; j < orgTab.Rows.Count; j++)
                 {
                     sdje = last_yf;//设定
                     ysje = Convert.ToDecimal(orgTab.Rows[j]["d07"].ToString());
@@ -492,6 +496,7 @@ public static partial class DataGridHelper
                 {
                     if (cs[2].ToString() == "F")
                     {
+                        firstcs = ds.Tables["tb_05"].Rows.Count;
                         for (int k = 1; k < ds.Tables["tb_05"].Rows.Count; k++)
                         {
                             // Characters 1 to 12 of st are compared as a number, so st needs at
@@ -500,8 +505,8 @@ public static partial class DataGridHelper
                             if (Convert.ToInt64(ds.Tables["tb_05"].Rows[k]["st"].ToString().Substring(1, 12)) >= Convert.ToInt64(cs[1].ToString().Substring(1, 12)))
                             {
                                 // The base balance is the d09 of the row just before the first row
-                                // at or after the start. If no row qualifies, the loop starts at
-                                // row 1 with a base of 0.
+                                // at or after the start. If no row qualifies, no row is
+                                // recalculated.
                                 firstcs = k;
                                 last_yf = Convert.ToDecimal(ds.Tables["tb_05"].Rows[k - 1]["d09"].ToString());
                                 break;
@@ -669,7 +674,7 @@ public static partial class DataGridHelper
                     str = "";
                     for (int k = 0; k < dgv.Columns.Count - ix; k++)
                     {
-                        if (dgv.Columns[k].Visible)
+                        if (dgv.Columns[k].Visible && dgv.Columns[k].Name.IndexOf("_chk") < 0)
                         {
                             if (k > 0)
                             {
