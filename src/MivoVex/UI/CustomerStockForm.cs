@@ -390,6 +390,7 @@ namespace MivoVex.UI
         {
             DateTime dt = DateTime.Now;
             this.Cursor = Cursors.WaitCursor;
+            btn_search.Enabled = false;
             DataGridView dgv = dgvMain;
             dgv.Rows.Clear();
 
@@ -588,6 +589,7 @@ namespace MivoVex.UI
             // Elapsed seconds of the reload, for example "T0.42S".
             ssBot_lbl1.Text = String.Format("T{0}S", ts.TotalSeconds.ToString());
             this.Cursor = Cursors.Default;
+            btn_search.Enabled = true;
 
         }
 
