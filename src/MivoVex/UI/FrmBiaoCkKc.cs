@@ -33,6 +33,8 @@ namespace MivoVex.UI
 
         private DataGridView _dgv;
 
+        private bool _searching = false;
+
         public FrmBiaoCkKc()
         {
 
@@ -402,6 +404,8 @@ namespace MivoVex.UI
         private void btn_search_Click(object sender, EventArgs e)
         {
             //仓库存货汇总查询
+            if (_searching) { return; }
+            _searching = true;
             DateTime _dt1 = System.DateTime.Now;
             this.Cursor = Cursors.WaitCursor;
             DataGridView _dgv = dgvMain;
@@ -573,6 +577,7 @@ namespace MivoVex.UI
                                             // so the window keeps responding during a long fill.
                                             // Other handlers can run before the loop ends.
                                             Application.DoEvents();
+                                            if (this.IsDisposed) { return; }
                                         }
                                     }
                                 }
@@ -684,6 +689,7 @@ namespace MivoVex.UI
 
                                     _dgv.Rows.Add(_row);
                                     Application.DoEvents();
+                                    if (this.IsDisposed) { return; }
                                 }
                             }
                         }
@@ -716,6 +722,7 @@ namespace MivoVex.UI
             TimeSpan _ts = System.DateTime.Now - _dt1;
             // Shows the elapsed seconds of the whole search as T…S.
             ssBot_lbl1.Text = string.Format("T{0}S", _ts.TotalSeconds.ToString());
+            _searching = false;
             this.Cursor = Cursors.Default;
         }
 
