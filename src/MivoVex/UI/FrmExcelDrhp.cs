@@ -40,7 +40,7 @@ namespace MivoVex.UI
 
             string strValidRealPattern = @"^([-]|[.]|[-.]|[0-9])[0-9]*[.]*[0-9]+$";
 
-            string strValidIntegerPattern = @"^([-]|[0-9])[0-9]*$";
+            string strValidIntegerPattern = @"^[-]?[0-9]+$";
 
             Regex numberRegex = new Regex("(" + strValidRealPattern + ")|(" + strValidIntegerPattern + ")");                 //float情形、int情形
 
