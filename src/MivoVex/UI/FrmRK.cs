@@ -285,7 +285,7 @@ namespace MivoVex.UI
             // showDandetail only accepts 0 or 1.
             if (AppConfig.CnDbType == 0)
             {
-                OleDbDataReader dr = Sub.GetOleDbReader(sqlstr);
+                using (OleDbDataReader dr = Sub.GetOleDbReader(sqlstr))
                 while (dr.Read())
                 {
                     // Cells are added by position, not by column name, so their order must match
@@ -421,7 +421,7 @@ namespace MivoVex.UI
             }
             else
             {
-                SqlDataReader dr = Sub.GetSqlReader(sqlstr);
+                using (SqlDataReader dr = Sub.GetSqlReader(sqlstr))
                 while (dr.Read())
                 {
                     // Same positional cell order as the OleDb branch above; the two loops must be
@@ -607,7 +607,7 @@ namespace MivoVex.UI
             {
                 // Quotes in the receipt code are doubled so the value stays inside the SQL string
                 // literal.
-                OleDbDataReader dr = Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", DanID.Replace("'", "''")));
+                using (OleDbDataReader dr = Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", DanID.Replace("'", "''"))))
 
                 while (dr.Read())
                 {
@@ -646,10 +646,10 @@ namespace MivoVex.UI
                     dgv["dgvDetail_d08", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D08"]));//其它费
                     // d09 shows the formatted amount followed by the last character of s20. For
                     // example, with s20 "ABC" the cell reads the amount plus "C". An empty s20
-                    // makes Substring(-1) throw. With the suffix the cell no longer parses as a
+                    // adds no suffix. With the suffix the cell no longer parses as a
                     // number, so it is not in the totals list below, and dgvDetail_SortCompare
                     // falls back to text order for it.
-                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D09"])), dr["s20"].ToString().Trim().Substring(dr["s20"].ToString().Trim().Length - 1));
+                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D09"])), dr["s20"].ToString().Trim().Substring(Math.Max(0, dr["s20"].ToString().Trim().Length - 1)));
                     dgv["dgvDetail_d10", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D10"]));
                     dgv["dgvDetail_d11", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D11"]));
                     dgv["dgvDetail_d12", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D12"]));
@@ -684,7 +684,7 @@ namespace MivoVex.UI
             }
             else if (AppConfig.CnDbType == 1)
             {
-                SqlDataReader dr = Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", DanID.Replace("'", "''")));
+                using (SqlDataReader dr = Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", DanID.Replace("'", "''"))))
 
                 while (dr.Read())
                 {
@@ -721,7 +721,7 @@ namespace MivoVex.UI
                     dgv["dgvDetail_d06", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D06"]));//配送费
                     dgv["dgvDetail_d07", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D07"]));//监管费
                     dgv["dgvDetail_d08", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D08"]));//其它费
-                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D09"])), dr["s20"].ToString().Trim().Substring(dr["s20"].ToString().Trim().Length - 1));
+                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D09"])), dr["s20"].ToString().Trim().Substring(Math.Max(0, dr["s20"].ToString().Trim().Length - 1)));
                     dgv["dgvDetail_d10", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D10"]));
                     dgv["dgvDetail_d11", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D11"]));
                     dgv["dgvDetail_d12", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(dr["D12"]));
