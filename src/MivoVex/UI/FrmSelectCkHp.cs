@@ -255,7 +255,7 @@ namespace MivoVex.UI
             // loops differ only in the reader type.
             if (AppConfig.CnDbType == 0) //MDB
             {
-                OleDbDataReader odr = Sub.GetOleDbReader(sql);
+                using (OleDbDataReader odr = Sub.GetOleDbReader(sql))
                 while (odr.Read())
                 {
                     string S19 = odr["s19"].ToString();
@@ -431,7 +431,7 @@ namespace MivoVex.UI
             }
             else
             {
-                SqlDataReader odr = Sub.GetSqlReader(sql);
+                using (SqlDataReader odr = Sub.GetSqlReader(sql))
                 while (odr.Read())
                 {
                     string S19 = odr["s19"].ToString();
@@ -650,9 +650,16 @@ namespace MivoVex.UI
             // ShowDanDetail cannot start a second search, a double-click or a batch add while rows
             // are still being added.
             this.Enabled = false;
-            ShowDanDetail(); //按客户明细查
-            this.Enabled = true;
-            this.Cursor = Cursors.Default;
+            try
+            {
+                ShowDanDetail(); //按客户明细查
+            }
+            finally
+            {
+                dgvDetail.Visible = true;
+                this.Enabled = true;
+                this.Cursor = Cursors.Default;
+            }
         }
 
         private void btClose_Click(object sender, EventArgs e)
