@@ -956,7 +956,7 @@ namespace MivoVex.UI
             string s00 = frm.Text;
             if (AppConfig.CnDbType == 0)
             {
-                OleDbDataReader oleReader =Sub.GetOleDbReader(sqlstr);
+                using (OleDbDataReader oleReader =Sub.GetOleDbReader(sqlstr))
                 while (oleReader.Read())
                 {
                     DataGridViewRow row = new DataGridViewRow();
@@ -1010,7 +1010,7 @@ namespace MivoVex.UI
             }
             else if (AppConfig.CnDbType == 1)
             {
-                SqlDataReader sqlReader = Sub.GetSqlReader(sqlstr);
+                using (SqlDataReader sqlReader = Sub.GetSqlReader(sqlstr))
                 while (sqlReader.Read())
                 {
                     DataGridViewRow row = new DataGridViewRow();
