@@ -12,6 +12,7 @@ namespace MivoVex.UI
     public partial class OutboundDetailForm : Form
     {
         private DataGridView _dgv;
+        private bool _filling;
 
         public OutboundDetailForm()
         {
@@ -49,6 +50,10 @@ namespace MivoVex.UI
         public static void ShowDb(DataGridView dgv, string sqlstr, OutboundDetailForm frm)
         {
             #region
+            if (frm._filling) return;
+            frm._filling = true;
+            try
+            {
             dgv.Rows.Clear();
             // The grid is hidden while rows are added and shown again after the totals are
             // written.
@@ -60,7 +65,7 @@ namespace MivoVex.UI
 
             if (AppConfig.CnDbType == 0)
             {
-                OleDbDataReader dr = Sub.GetOleDbReader(sqlstr);
+                using (OleDbDataReader dr = Sub.GetOleDbReader(sqlstr))
                 while (dr.Read())
                 {
                     DataGridViewRow r = new DataGridViewRow();
@@ -118,11 +123,12 @@ namespace MivoVex.UI
                     // on.
                     frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", oldText, j.ToString());
                     Application.DoEvents();
+                    if (frm.IsDisposed || dgv.IsDisposed) return;
                 }
             }
             else if (AppConfig.CnDbType == 1)
             {
-                SqlDataReader dr = Sub.GetSqlReader(sqlstr);
+                using (SqlDataReader dr = Sub.GetSqlReader(sqlstr))
                 while (dr.Read())
                 {
                     DataGridViewRow r = new DataGridViewRow();
@@ -172,6 +178,7 @@ namespace MivoVex.UI
 
                     frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", oldText, j.ToString());
                     Application.DoEvents();
+                    if (frm.IsDisposed || dgv.IsDisposed) return;
                 }
             }
 
@@ -201,6 +208,8 @@ namespace MivoVex.UI
             frm.Text = oldText;
 
             GC.Collect();
+            }
+            finally { frm._filling = false; }
             #endregion
         }
 
