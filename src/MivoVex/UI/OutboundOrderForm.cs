@@ -2180,7 +2180,7 @@ namespace MivoVex.UI
             string s00 = frm.Text;
             if (AppConfig.CnDbType == (int)enumCnType.Access)
             {
-                OleDbDataReader reader = SharedLibrary.Sub.GetOleDbReader(sqlstr);
+                using (OleDbDataReader reader = SharedLibrary.Sub.GetOleDbReader(sqlstr))
                 while (reader.Read())
                 {
                     // Cells are added by position, not by name, so this sequence must match the
@@ -2320,7 +2320,7 @@ namespace MivoVex.UI
             {
                 // This branch builds the same cells in the same order as the Access branch above.
                 // Any change to one must be made in the other.
-                SqlDataReader reader = SharedLibrary.Sub.GetSqlReader(sqlstr);
+                using (SqlDataReader reader = SharedLibrary.Sub.GetSqlReader(sqlstr))
                 while (reader.Read())
                 {
                     DataGridViewRow dr = new DataGridViewRow();
@@ -2494,7 +2494,7 @@ namespace MivoVex.UI
             {
                 // The order id is embedded in a quoted literal with apostrophes doubled. A null id
                 // becomes an empty string.
-                OleDbDataReader reader = SharedLibrary.Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", (DanID ?? "").Replace("'", "''")));
+                using (OleDbDataReader reader = SharedLibrary.Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", (DanID ?? "").Replace("'", "''"))))
                 while (reader.Read())
                 {
                     dgv.Rows.Add();
@@ -2538,7 +2538,7 @@ namespace MivoVex.UI
                     // s20 appended. For example, if the formatted text is 30.00 and s20 ends in X,
                     // the cell reads 30.00X. Because of that suffix, the cell no longer parses as
                     // a decimal.
-                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D09"])), reader["s20"].ToString().Trim().Substring(reader["s20"].ToString().Trim().Length - 1));
+                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D09"])), reader["s20"].ToString().Trim().Substring(Math.Max(0, reader["s20"].ToString().Trim().Length - 1)));
                     dgv["dgvDetail_d10", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D10"]));
                     dgv["dgvDetail_d11", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D11"]));
                     dgv["dgvDetail_d12", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D12"]));
@@ -2571,7 +2571,7 @@ namespace MivoVex.UI
             {
                 // Same column mapping as the Access branch above. Any change to one must be made
                 // in the other.
-                SqlDataReader reader = SharedLibrary.Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", (DanID ?? "").Replace("'", "''")));
+                using (SqlDataReader reader = SharedLibrary.Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", (DanID ?? "").Replace("'", "''"))))
                 while (reader.Read())
                 {
                     dgv.Rows.Add();
@@ -2605,7 +2605,7 @@ namespace MivoVex.UI
                     dgv["dgvDetail_d06", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D06"]));
                     dgv["dgvDetail_d07", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D07"]));
                     dgv["dgvDetail_d08", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D08"]));
-                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D09"])), reader["s20"].ToString().Trim().Substring(reader["s20"].ToString().Trim().Length - 1));
+                    dgv["dgvDetail_d09", dgv.NewRowIndex - 1].Value = string.Format("{0}{1}", string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D09"])), reader["s20"].ToString().Trim().Substring(Math.Max(0, reader["s20"].ToString().Trim().Length - 1)));
                     dgv["dgvDetail_d10", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D10"]));
                     dgv["dgvDetail_d11", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D11"]));
                     dgv["dgvDetail_d12", dgv.NewRowIndex - 1].Value = string.Format(AppConfig.XswFmtStr_Je, Convert.ToDecimal(reader["D12"]));
@@ -2954,10 +2954,10 @@ namespace MivoVex.UI
                         {
                             // The s09='-' condition repeats the approval check inside the
                             // database. An order approved elsewhere after this list was loaded is
-                            // then left in T_05. The header delete comes before the line delete in
-                            // the batch.
+                            // then left in T_05 with its lines: the header delete comes first, and
+                            // the line delete runs only where the header is gone.
                             cs.Add(string.Format("delete from T_05 where sid='{0}' and s09='-'", dr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
-                            cs.Add(string.Format("delete from T_05B where sid='{0}'", dr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
+                            cs.Add(SharedLibrary.Sub.Stmt("delete from T_05B where sid=@p0 and not exists (select sid from T_05 where sid=@p1)", dr.Cells["dgvMain_sid"].Value.ToString().Trim(), dr.Cells["dgvMain_sid"].Value.ToString().Trim()));
                             b++;
                         }
                     }
