@@ -234,6 +234,9 @@ namespace MivoVex.UI
                         // back from the closing cell of the last row added. This works only while
                         // XswFmtStr_Je produces text that Convert.ToDecimal can read back.
                         qc = Convert.ToDecimal( dgvData.Rows[dgvData.NewRowIndex-1].Cells["qm"].Value);
+                        bqzj = 0;
+                        bqys = 0;
+                        bqyh = 0;
 
                         if (dr_l[j]["s19"].ToString().Trim() == "全部记入应收款")
                         {
