@@ -61,6 +61,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             // Column 5 is quantity, with the delete link at 0 and code, name, spec and unit at 1
             // to 4.
             SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
@@ -100,6 +101,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         GC.Collect();
@@ -150,6 +152,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             // Same layout as the adjustment grid: quantity is in column 5.
             SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
@@ -188,6 +191,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             SumGridColumn(dgv, 5, AppConfig.XswFmtStr_Sl);
         }
         GC.Collect();
@@ -271,6 +275,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             // Column layout here is 0 delete link, 1 code, 2 name, 3 spec, 4 unit, 5 order qty, 6
             // d04, 7 shortfall, 8 remark. The summary covers columns 5, 6 and 7, so any added
             // column shifts these indexes.
@@ -337,6 +342,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 6, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Sl);
         }
         GC.Collect();
@@ -398,6 +404,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             // Column layout here is 5 qty, 6 unit price, 7 amount, 8 remark. Only quantity and
             // amount are summed, because a total of unit prices has no meaning.
             SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Je);
@@ -444,6 +451,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
             SumGridColumns(false, dgv, 5, AppConfig.XswFmtStr_Sl, 7, AppConfig.XswFmtStr_Je);
         }
         GC.Collect();
@@ -520,6 +528,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
         }
         else if (AppConfig.CnDbType == 1)
         {
@@ -578,6 +587,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
         }
         // Column 7 holds scsl. If CnDbType is neither 0 nor 1, neither branch runs, so the grid is
         // not cleared and this summary is computed over whatever rows were already there.
@@ -646,6 +656,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
         }
         else
         {
@@ -688,6 +699,7 @@ public static partial class DataGridHelper
                 dgr.Cells.Add(dgc);
                 dgv.Rows.Add(dgr);
             }
+            dr.Close();
         }
         // Column layout here is 0 link, 1 code, 2 name, 3 spec, 4 unit, 5 gx, 6 jhsl, 7 dcgj, 8
         // jjgz, 9 remark. Columns 6 and 8 are summed and the price column 7 is not. This layout

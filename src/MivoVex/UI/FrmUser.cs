@@ -60,6 +60,7 @@ namespace MivoVex.UI
 
                     frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", Text, Hs.ToString());
                 }
+                sdr.Close();
             }
             else if (SharedLibrary.AppConfig.CnDbType == 1)
             {
@@ -91,6 +92,7 @@ namespace MivoVex.UI
 
                     frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", Text, Hs.ToString());
                 }
+                sdr.Close();
             }
 
             dgv.Visible = true;
@@ -193,6 +195,7 @@ namespace MivoVex.UI
                         }
                     }
                 }
+                sdr.Close();
             }
             else
             {
@@ -222,6 +225,7 @@ namespace MivoVex.UI
                         }
                     }
                 }
+                sdr.Close();
             }
 
         }
