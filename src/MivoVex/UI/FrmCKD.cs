@@ -417,7 +417,7 @@ namespace MivoVex.UI
             }
             if (MessageBox.Show(string.Format("请注意：数据删除后将不可恢复！\r\n您确认要删除单据：{0}吗！", _sid), "小贴士", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return;
             if (ExeP(new List<object[]> { new object[] { "delete from T_05 where sid=@p0 and s09='-'", _sid },
-                new object[] { "delete from T_05B where sid=@p0", _sid } }))
+                new object[] { "delete from T_05B where sid=@p0 and not exists (select sid from T_05 where sid=@p1)", _sid, _sid } }))
             {
                 Run(3);
                 this.Close();

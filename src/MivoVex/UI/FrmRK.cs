@@ -1046,7 +1046,7 @@ namespace MivoVex.UI
                             {
                                 //未审核单据
                                 cs.Add(string.Format("delete from T_05 where sid='{0}' and s09='-'", gr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));//删除单头
-                                cs.Add(string.Format("delete from T_05B where sid='{0}'", gr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));//删除单身
+                                cs.Add(Sub.Stmt("delete from T_05B where sid=@p0 and not exists (select sid from T_05 where sid=@p1)", gr.Cells["dgvMain_sid"].Value.ToString().Trim(), gr.Cells["dgvMain_sid"].Value.ToString().Trim()));//删除单身
 
                                 suc++;
                             }

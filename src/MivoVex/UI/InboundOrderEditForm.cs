@@ -407,7 +407,7 @@ namespace MivoVex.UI
                 return;
             }
             if (MessageBox.Show("请注意：数据删除后将不可恢复，并且有可能造成库存数变成负数！\r\n您确认要删除这张单据吗！", "小贴士", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return;
-            if (Exe(Sub.Stmt("delete from T_05 where sid=@p0 and s09='-'", _sid), Sub.Stmt("delete from T_05B where sid=@p0", _sid)))
+            if (Exe(Sub.Stmt("delete from T_05 where sid=@p0 and s09='-'", _sid), Sub.Stmt("delete from T_05B where sid=@p0 and not exists (select sid from T_05 where sid=@p1)", _sid, _sid)))
             {
                 Run(string.Format("3|dgvMain_sid|{0}", _sid));
                 Close();
