@@ -296,6 +296,15 @@ namespace MivoVex.Tests
                 Assert.Equal("0 0", Sub.GetOneStr("select count(id) from T_05 where sid='" + free + "'") + " " + Sub.GetOneStr("select count(id) from T_05B where sid='" + free + "'"));
                 Assert.Equal("2 2", Sub.GetOneStr("select count(id) from T_05") + " " + (Ui.Find<DataGridView>(rk, "dgvMain").Rows.Count - 1));
                 Assert.Equal("小贴士: 操作完成，执行结果如下：\r\n\r\n您勾选了3张单据！\r\n已经成功删除了1张！\r\n有1张因为已经被审核了所以没有被删除！\r\n有1张因为入库的这些货品已经了出库或者保存了出库单正准备出库，所以没有被删除！", Ui.Messages.Last());
+
+                // An order that another operator approves after the list was loaded keeps its lines.
+                string late = Save(rk, "客户甲", ("HP001", 2, 0, 2));
+                Sub.ExeSqlNonQuery(new ArrayList { Sub.Stmt("update T_05 set s09='管理员' where sid=@p0", late) });
+                Tick(rk, late);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(rk, "tsbSC").PerformClick();
+                Assert.Equal("1 1", Sub.GetOneStr("select count(id) from T_05 where sid='" + late + "'") + " " + Sub.GetOneStr("select count(id) from T_05B where sid='" + late + "'"));
             });
         }
 

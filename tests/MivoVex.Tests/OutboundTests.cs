@@ -280,6 +280,16 @@ namespace MivoVex.Tests
                 Assert.Contains("小贴士: 操作完成，执行结果如下：\r\n\r\n您勾选的2张单据，已经成功删除了1张，另有1张因为已经被审核了所以没有被删除！", Ui.Messages);
                 Assert.Equal(one, ListSids(list));
                 Assert.Equal("0", Sub.GetOneStr("select count(id) from T_05B where sid='" + two + "'"));
+
+                // An order that another operator approves after the list was loaded keeps its lines.
+                string three = Send(3, Receive(3, "客户B", "HP002", "2号库", 8, 8, 4), "客户B", "HP002", "2号库", 3, 3, 1.5m, 0);
+                Ui.Find<Button>(list, "btn_search").PerformClick();
+                Exec("update T_05 set s09='管理员' where sid=@p0", three);
+                Tick(list, three);
+                Ui.OnMessage("OK");
+                Ui.OnMessage("OK");
+                Ui.Item(list, "tsbSC").PerformClick();
+                Assert.Equal("1 1", Sub.GetOneStr("select count(id) from T_05 where sid='" + three + "'") + " " + Sub.GetOneStr("select count(id) from T_05B where sid='" + three + "'"));
             });
         }
 
