@@ -41,7 +41,7 @@ namespace MivoVex.Tests
         }
 
         /// <summary>
-        /// An approved inbound order n (T_05 d20=1 + one T_05B line d20=1, d19=1) as schema.md §1.3/§1.4 has it,
+        /// An approved inbound order n (T_05 d20=1 + one T_05B line d20=1, d19=1) as the inbound editor stores it,
         /// with rent 吨/天 at 2.00. Returns { inbound sid, lot st }.
         /// </summary>
         internal static string[] Receive(int n, string kh, string hp, string ck, decimal d01, decimal d02, decimal d03)

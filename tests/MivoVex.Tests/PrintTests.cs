@@ -122,7 +122,6 @@ namespace MivoVex.Tests
             });
         }
 
-        // Needs DataGridHelper.GetHpkc (the stock issue).
         [Fact]
         public void PrintTheWarehouseStockReport()
         {
@@ -142,7 +141,6 @@ namespace MivoVex.Tests
             });
         }
 
-        // Needs DataGridHelper.GetHpkc (the stock issue).
         [Fact]
         public void PrintTheCustomerStockReport()
         {
@@ -169,7 +167,6 @@ namespace MivoVex.Tests
             Seed("insert into T_05 (sid,dt01,s01,s09,s19,d09,d20,st) values ('R0001',@p0,'甲公司','超级管理员','全部记入应收款',100,1,'B1')", DateTime.Today);
         }
 
-        // Needs DataGridHelper.khqk (the receivables issue).
         [Fact]
         public void PrintTheReceivableSummary()
         {
@@ -187,7 +184,6 @@ namespace MivoVex.Tests
             });
         }
 
-        // Needs DataGridHelper.khqk (the receivables issue).
         [Fact]
         public void PrintTheReceivableDetail()
         {
