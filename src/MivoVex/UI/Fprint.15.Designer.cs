@@ -148,12 +148,12 @@ namespace MivoVex.UI
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class DetailRow4 : DataRow
+        public partial class rkmxbRow : DataRow
         {
             private rkmxbDataTable tablerkmxb;
 
             [DebuggerNonUserCode]
-            internal DetailRow4(DataRowBuilder rb) : base(rb)
+            internal rkmxbRow(DataRowBuilder rb) : base(rb)
             {
                 this.tablerkmxb = (rkmxbDataTable)this.Table;
             }

@@ -2,7 +2,7 @@ namespace MivoVex.UI {
     using System;
 
     public partial class Fprint : global::System.Data.DataSet {
-        public partial class DetailRow4 : global::System.Data.DataRow {
+        public partial class rkmxbRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdgvDetail_s01Null() {
@@ -573,18 +573,18 @@ namespace MivoVex.UI {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class rkdmxRowChangeEvent : global::System.EventArgs {
             
-            private DetailRow3 eventRow;
+            private rkdmxRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public rkdmxRowChangeEvent(DetailRow3 row, global::System.Data.DataRowAction action) {
+            public rkdmxRowChangeEvent(rkdmxRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow3 Row {
+            public rkdmxRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -604,18 +604,18 @@ namespace MivoVex.UI {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class hpzlRowChangeEvent : global::System.EventArgs {
             
-            private DetailRow2 eventRow;
+            private hpzlRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public hpzlRowChangeEvent(DetailRow2 row, global::System.Data.DataRowAction action) {
+            public hpzlRowChangeEvent(hpzlRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow2 Row {
+            public hpzlRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -635,18 +635,18 @@ namespace MivoVex.UI {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class xgdwzlRowChangeEvent : global::System.EventArgs {
             
-            private DetailRow5 eventRow;
+            private xgdwzlRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public xgdwzlRowChangeEvent(DetailRow5 row, global::System.Data.DataRowAction action) {
+            public xgdwzlRowChangeEvent(xgdwzlRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow5 Row {
+            public xgdwzlRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -852,18 +852,18 @@ namespace MivoVex.UI {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class rkmxbRowChangeEvent : global::System.EventArgs {
             
-            private DetailRow4 eventRow;
+            private rkmxbRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public rkmxbRowChangeEvent(DetailRow4 row, global::System.Data.DataRowAction action) {
+            public rkmxbRowChangeEvent(rkmxbRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow4 Row {
+            public rkmxbRow Row {
                 get {
                     return this.eventRow;
                 }

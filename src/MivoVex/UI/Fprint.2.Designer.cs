@@ -19,15 +19,15 @@ public partial class Fprint : System.Data.DataSet
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public void AddDetailRow(DetailRow2 row)
+        public void AddDetailRow(hpzlRow row)
         {
             Rows.Add(row);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public DetailRow2 AddDetailRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99)
+        public hpzlRow AddDetailRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99)
         {
-            DetailRow2 rowhpzlRow = ((DetailRow2)(this.NewRow()));
+            hpzlRow rowhpzlRow = ((hpzlRow)(this.NewRow()));
             object[] columnValuesArray = new object[] {
                     dgvDetail_sid,
                     dgvDetail_dt01,
@@ -274,21 +274,21 @@ public partial class Fprint : System.Data.DataSet
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public DetailRow2 NewDetailRow()
+        public hpzlRow NewDetailRow()
         {
-            return ((DetailRow2)(this.NewRow()));
+            return ((hpzlRow)(this.NewRow()));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
         {
-            return new DetailRow2(builder);
+            return new hpzlRow(builder);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Type GetRowType()
         {
-            return typeof(DetailRow2);
+            return typeof(hpzlRow);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -297,7 +297,7 @@ public partial class Fprint : System.Data.DataSet
             base.OnRowChanged(e);
             if ((this.summaryRowChanged != null))
             {
-                this.summaryRowChanged(this, new hpzlRowChangeEvent(((DetailRow2)(e.Row)), e.Action));
+                this.summaryRowChanged(this, new hpzlRowChangeEvent(((hpzlRow)(e.Row)), e.Action));
             }
         }
 
@@ -307,7 +307,7 @@ public partial class Fprint : System.Data.DataSet
             base.OnRowChanging(e);
             if ((this.summaryRowChanging != null))
             {
-                this.summaryRowChanging(this, new hpzlRowChangeEvent(((DetailRow2)(e.Row)), e.Action));
+                this.summaryRowChanging(this, new hpzlRowChangeEvent(((hpzlRow)(e.Row)), e.Action));
             }
         }
 
@@ -317,7 +317,7 @@ public partial class Fprint : System.Data.DataSet
             base.OnRowDeleted(e);
             if ((this.summaryRowDeleted != null))
             {
-                this.summaryRowDeleted(this, new hpzlRowChangeEvent(((DetailRow2)(e.Row)), e.Action));
+                this.summaryRowDeleted(this, new hpzlRowChangeEvent(((hpzlRow)(e.Row)), e.Action));
             }
         }
 
@@ -327,12 +327,12 @@ public partial class Fprint : System.Data.DataSet
             base.OnRowDeleting(e);
             if ((this.summaryRowDeleting != null))
             {
-                this.summaryRowDeleting(this, new hpzlRowChangeEvent(((DetailRow2)(e.Row)), e.Action));
+                this.summaryRowDeleting(this, new hpzlRowChangeEvent(((hpzlRow)(e.Row)), e.Action));
             }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public void RemovehpzlRow(DetailRow2 row)
+        public void RemovehpzlRow(hpzlRow row)
         {
             this.Rows.Remove(row);
         }

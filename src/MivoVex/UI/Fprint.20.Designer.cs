@@ -527,9 +527,9 @@ namespace MivoVex.UI {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow3 this[int index] {
+            public rkdmxRow this[int index] {
                 get {
-                    return ((DetailRow3)(this.Rows[index]));
+                    return ((rkdmxRow)(this.Rows[index]));
                 }
             }
 
@@ -578,13 +578,13 @@ namespace MivoVex.UI {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddDetailRow(DetailRow3 row) {
+            public void AddDetailRow(rkdmxRow row) {
                 this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow3 AddDetailRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99) {
-                DetailRow3 rowrkdmxRow = ((DetailRow3)(this.NewRow()));
+            public rkdmxRow AddDetailRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99) {
+                rkdmxRow rowrkdmxRow = ((rkdmxRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         dgvDetail_sid,
                         dgvDetail_dt01,

@@ -21,13 +21,13 @@ namespace MivoVex.UI {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddrkmxbRow(DetailRow4 row) {
+            public void AddrkmxbRow(rkmxbRow row) {
                 this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow4 AddrkmxbRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99) {
-                DetailRow4 rowrkmxbRow = ((DetailRow4)(this.NewRow()));
+            public rkmxbRow AddrkmxbRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99) {
+                rkmxbRow rowrkmxbRow = ((rkmxbRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         dgvDetail_sid,
                         dgvDetail_dt01,
@@ -268,25 +268,25 @@ namespace MivoVex.UI {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow4 NewrkmxbRow() {
-                return ((DetailRow4)(this.NewRow()));
+            public rkmxbRow NewrkmxbRow() {
+                return ((rkmxbRow)(this.NewRow()));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new DetailRow4(builder);
+                return new rkmxbRow(builder);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(DetailRow4);
+                return typeof(rkmxbRow);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.rowChangedHandler != null)) {
-                    this.rowChangedHandler(this, new rkmxbRowChangeEvent(((DetailRow4)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new rkmxbRowChangeEvent(((rkmxbRow)(e.Row)), e.Action));
                 }
             }
 
@@ -294,7 +294,7 @@ namespace MivoVex.UI {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new rkmxbRowChangeEvent(((DetailRow4)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new rkmxbRowChangeEvent(((rkmxbRow)(e.Row)), e.Action));
                 }
             }
 
@@ -302,7 +302,7 @@ namespace MivoVex.UI {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new rkmxbRowChangeEvent(((DetailRow4)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new rkmxbRowChangeEvent(((rkmxbRow)(e.Row)), e.Action));
                 }
             }
 
@@ -310,12 +310,12 @@ namespace MivoVex.UI {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new rkmxbRowChangeEvent(((DetailRow4)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new rkmxbRowChangeEvent(((rkmxbRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoverkmxbRow(DetailRow4 row) {
+            public void RemoverkmxbRow(rkmxbRow row) {
                 this.Rows.Remove(row);
             }
 

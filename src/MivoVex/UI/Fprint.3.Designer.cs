@@ -297,9 +297,9 @@ namespace MivoVex.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow5 this[int index] {
+            public xgdwzlRow this[int index] {
                 get {
-                    return ((DetailRow5)(this.Rows[index]));
+                    return ((xgdwzlRow)(this.Rows[index]));
                 }
             }
             
@@ -348,13 +348,13 @@ namespace MivoVex.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddDetailRow(DetailRow5 row) {
+            public void AddDetailRow(xgdwzlRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow5 AddxgdwzlRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99) {
-                DetailRow5 rowDetailRow5 = ((DetailRow5)(this.NewRow()));
+            public xgdwzlRow AddxgdwzlRow(string dgvDetail_sid, string dgvDetail_dt01, string dgvDetail_s01, string dgvDetail_s02, string dgvDetail_s03, string dgvDetail_s04, string dgvDetail_s05, string dgvDetail_s06, string dgvDetail_s07, string dgvDetail_s08, string dgvDetail_s09, string dgvDetail_s10, string dgvDetail_s11, string dgvDetail_s12, string dgvDetail_s13, string dgvDetail_s14, string dgvDetail_s15, string dgvDetail_s16, string dgvDetail_s17, string dgvDetail_s18, string dgvDetail_s19, string dgvDetail_s20, string dgvDetail_d01, string dgvDetail_d02, string dgvDetail_d03, string dgvDetail_d04, string dgvDetail_d05, string dgvDetail_d06, string dgvDetail_d07, string dgvDetail_d08, string dgvDetail_d09, string dgvDetail_d10, string dgvDetail_d11, string dgvDetail_d12, string dgvDetail_d13, string dgvDetail_d14, string dgvDetail_d15, string dgvDetail_d16, string dgvDetail_d17, string dgvDetail_d18, string dgvDetail_d19, string dgvDetail_d20, string dgvDetail_dt02, string dgvDetail_dt03, string dgvDetail_dt04, string dgvDetail_dt88, string dgvDetail_s88, string dgvDetail_st, string dgvDetail_d88, string dgvDetail_s99, string dgvDetail_d99, string dgvDetail_dt99) {
+                xgdwzlRow rowxgdwzlRow = ((xgdwzlRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         dgvDetail_sid,
                         dgvDetail_dt01,
@@ -408,9 +408,9 @@ namespace MivoVex.UI {
                         dgvDetail_s99,
                         dgvDetail_d99,
                         dgvDetail_dt99};
-                rowDetailRow5.ItemArray = columnValuesArray;
-                this.Rows.Add(rowDetailRow5);
-                return rowDetailRow5;
+                rowxgdwzlRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowxgdwzlRow);
+                return rowxgdwzlRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -595,25 +595,25 @@ namespace MivoVex.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow5 CreateDetailRow() {
-                return ((DetailRow5)(this.NewRow()));
+            public xgdwzlRow CreateDetailRow() {
+                return ((xgdwzlRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new DetailRow5(builder);
+                return new xgdwzlRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(DetailRow5);
+                return typeof(xgdwzlRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new xgdwzlRowChangeEvent(((DetailRow5)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new xgdwzlRowChangeEvent(((xgdwzlRow)(e.Row)), e.Action));
                 }
             }
             
@@ -621,7 +621,7 @@ namespace MivoVex.UI {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
-                    this.rowChangedHandler(this, new xgdwzlRowChangeEvent(((DetailRow5)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new xgdwzlRowChangeEvent(((xgdwzlRow)(e.Row)), e.Action));
                 }
             }
             
@@ -629,7 +629,7 @@ namespace MivoVex.UI {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new xgdwzlRowChangeEvent(((DetailRow5)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new xgdwzlRowChangeEvent(((xgdwzlRow)(e.Row)), e.Action));
                 }
             }
             
@@ -637,12 +637,12 @@ namespace MivoVex.UI {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new xgdwzlRowChangeEvent(((DetailRow5)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new xgdwzlRowChangeEvent(((xgdwzlRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovexgdwzlRow(DetailRow5 row) {
+            public void RemovexgdwzlRow(xgdwzlRow row) {
                 this.Rows.Remove(row);
             }
         }

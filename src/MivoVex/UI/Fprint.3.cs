@@ -439,7 +439,7 @@ namespace MivoVex.UI {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class DetailRow3 : global::System.Data.DataRow {
+        public partial class rkdmxRow : global::System.Data.DataRow {
             
             /// <summary>
             /// Every accessor below finds its column object through this field. It is set in the
@@ -453,7 +453,7 @@ namespace MivoVex.UI {
             /// their owning table and cannot be created with new from outside the assembly.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DetailRow3(global::System.Data.DataRowBuilder rb) : 
+            internal rkdmxRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 // This cast runs once per row. If the DataRowBuilder belongs to a table that is
                 // not an rkdmxDataTable, it throws InvalidCastException, so these rows can only

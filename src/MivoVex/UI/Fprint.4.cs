@@ -4,10 +4,10 @@ namespace MivoVex.UI {
     ///</summary>
     public partial class Fprint : global::System.Data.DataSet {
 
-        public partial class DetailRow5 : global::System.Data.DataRow {
+        public partial class xgdwzlRow : global::System.Data.DataRow {
 
             /// <summary>
-            /// DetailRow5 gives typed access to one detail row. Every accessor goes through the
+            /// xgdwzlRow gives typed access to one detail row. Every accessor goes through the
             /// column objects held by detailTable rather than by column name, so a renamed column
             /// only needs its table member to change. The typed getters assume the cell holds a
             /// string. Call the matching Is...Null method first wherever a column may be empty.

@@ -755,9 +755,9 @@ namespace MivoVex.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow4 this[int index] {
+            public rkmxbRow this[int index] {
                 get {
-                    return ((DetailRow4)(this.Rows[index]));
+                    return ((rkmxbRow)(this.Rows[index]));
                 }
             }
             

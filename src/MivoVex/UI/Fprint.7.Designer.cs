@@ -1,6 +1,6 @@
 namespace MivoVex.UI {
     public partial class Fprint : global::System.Data.DataSet {
-        public partial class DetailRow3 : global::System.Data.DataRow {
+        public partial class rkdmxRow : global::System.Data.DataRow {
             #region property
             /// <summary>
             ///获取或设置“dgvDetail_d12”字段的值。
@@ -1164,12 +1164,12 @@ namespace MivoVex.UI {
         ///</summary>
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class DetailRow2 : global::System.Data.DataRow {
+        public partial class hpzlRow : global::System.Data.DataRow {
             
             private hpzlDataTable detailTable;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DetailRow2(global::System.Data.DataRowBuilder rb) : 
+            internal hpzlRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.detailTable = ((hpzlDataTable)(this.Table));
             }

@@ -2,7 +2,7 @@ using System;
 
 namespace MivoVex.UI {
     public partial class Fprint : System.Data.DataSet {
-        public partial class DetailRow2 : System.Data.DataRow {
+        public partial class hpzlRow : System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string dgvDetail_s02 {

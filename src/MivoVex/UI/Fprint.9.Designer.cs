@@ -10,7 +10,7 @@ namespace MivoVex.UI {
         /// <summary>
         ///表示类型化 DataRow。
         ///</summary>
-        public partial class DetailRow2 : global::System.Data.DataRow {
+        public partial class hpzlRow : global::System.Data.DataRow {
 
             /// <summary>
             ///测试 dgvDetail_s19 列是否包含 Null 值。
@@ -529,12 +529,12 @@ namespace MivoVex.UI {
         ///表示类型化 DataRow。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class DetailRow5 : global::System.Data.DataRow {
+        public partial class xgdwzlRow : global::System.Data.DataRow {
             
             private xgdwzlDataTable detailTable;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DetailRow5(global::System.Data.DataRowBuilder rb) : 
+            internal xgdwzlRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.detailTable = ((xgdwzlDataTable)(this.Table));
             }

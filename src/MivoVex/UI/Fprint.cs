@@ -539,9 +539,9 @@ namespace MivoVex.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow2 this[int index] {
+            public hpzlRow this[int index] {
                 get {
-                    return ((DetailRow2)(this.Rows[index]));
+                    return ((hpzlRow)(this.Rows[index]));
                 }
             }
             
@@ -705,18 +705,18 @@ namespace MivoVex.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DetailRow3 NewDetailRow() {
-                return ((DetailRow3)(this.NewRow()));
+            public rkdmxRow NewDetailRow() {
+                return ((rkdmxRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new DetailRow3(builder);
+                return new rkdmxRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(DetailRow3);
+                return typeof(rkdmxRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -725,7 +725,7 @@ namespace MivoVex.UI {
                 // With no subscriber the field is null, so the check avoids a
                 // NullReferenceException and skips building the event arguments.
                 if ((this.rowChangedHandler != null)) {
-                    this.rowChangedHandler(this, new rkdmxRowChangeEvent(((DetailRow3)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new rkdmxRowChangeEvent(((rkdmxRow)(e.Row)), e.Action));
                 }
             }
             
@@ -733,7 +733,7 @@ namespace MivoVex.UI {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new rkdmxRowChangeEvent(((DetailRow3)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new rkdmxRowChangeEvent(((rkdmxRow)(e.Row)), e.Action));
                 }
             }
             
@@ -741,7 +741,7 @@ namespace MivoVex.UI {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new rkdmxRowChangeEvent(((DetailRow3)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new rkdmxRowChangeEvent(((rkdmxRow)(e.Row)), e.Action));
                 }
             }
             
@@ -749,12 +749,12 @@ namespace MivoVex.UI {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new rkdmxRowChangeEvent(((DetailRow3)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new rkdmxRowChangeEvent(((rkdmxRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoverkdmxRow(DetailRow3 row) {
+            public void RemoverkdmxRow(rkdmxRow row) {
                 this.Rows.Remove(row);
             }
             
