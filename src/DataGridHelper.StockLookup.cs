@@ -18,9 +18,9 @@ public static partial class DataGridHelper
     // quoted '{0}' literal of the queries below.
     st = (st ?? string.Empty).Replace("'", "''");
     AppConfig.StockEntryInfo hpkc = new AppConfig.StockEntryInfo();
-    hpkc.dj = new Decimal(0);
-    hpkc.sl = new Decimal(0);
-    hpkc.je = new Decimal(0);
+    hpkc.dj = 0m;
+    hpkc.sl = 0m;
+    hpkc.je = 0m;
     // CnDbType 0 sends the queries through OleDb; any other value sends the same SQL through
     // SqlClient. "top 1" and left() are accepted by both engines.
     if (AppConfig.CnDbType == 0)
@@ -31,7 +31,7 @@ public static partial class DataGridHelper
         {
           // If several rows of this item share the key st, the first one the reader returns is
           // used.
-          OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", (object) st, (object) hpid));
+          OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", st, hpid));
           if (oleDbReader.Read())
           {
             hpkc.id = Convert.ToInt32(oleDbReader["id"].ToString());
@@ -47,7 +47,7 @@ public static partial class DataGridHelper
         {
           // Strictly greater than st, ascending, top 1: this is the nearest later entry in text
           // order of st. The entry st itself is never returned by this query.
-          OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", (object) st, (object) hpid));
+          OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", st, hpid));
           if (oleDbReader.Read())
           {
             hpkc.id = Convert.ToInt32(oleDbReader["id"].ToString());
@@ -62,7 +62,7 @@ public static partial class DataGridHelper
         {
           // Strictly less than st, descending, top 1: this is the nearest earlier entry in text
           // order of st, excluding st itself.
-          OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", (object) st, (object) hpid));
+          OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", st, hpid));
           if (oleDbReader.Read())
           {
             hpkc.id = Convert.ToInt32(oleDbReader["id"].ToString());
@@ -77,7 +77,7 @@ public static partial class DataGridHelper
       else if (qh == 0)
       {
         // For lx other than 1 the lookups are the same, but on columns d01, d02, d03.
-        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", (object) st, (object) hpid));
+        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", st, hpid));
         if (oleDbReader.Read())
         {
           hpkc.id = Convert.ToInt32(oleDbReader["id"].ToString());
@@ -90,7 +90,7 @@ public static partial class DataGridHelper
       }
       else if (qh == 1)
       {
-        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", (object) st, (object) hpid));
+        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", st, hpid));
         if (oleDbReader.Read())
         {
           hpkc.id = Convert.ToInt32(oleDbReader["id"].ToString());
@@ -103,7 +103,7 @@ public static partial class DataGridHelper
       }
       else if (qh == -1)
       {
-        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", (object) st, (object) hpid));
+        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", st, hpid));
         if (oleDbReader.Read())
         {
           hpkc.id = Convert.ToInt32(oleDbReader["id"].ToString());
@@ -121,7 +121,7 @@ public static partial class DataGridHelper
       // above.
       if (qh == 0)
       {
-        SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", (object) st, (object) hpid));
+        SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", st, hpid));
         if (sqlReader.Read())
         {
           hpkc.id = Convert.ToInt32(sqlReader["id"].ToString());
@@ -134,7 +134,7 @@ public static partial class DataGridHelper
       }
       else if (qh == 1)
       {
-        SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", (object) st, (object) hpid));
+        SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", st, hpid));
         if (sqlReader.Read())
         {
           hpkc.id = Convert.ToInt32(sqlReader["id"].ToString());
@@ -147,7 +147,7 @@ public static partial class DataGridHelper
       }
       else if (qh == -1)
       {
-        SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", (object) st, (object) hpid));
+        SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d04 as sl,d05 as dj,d06 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", st, hpid));
         if (sqlReader.Read())
         {
           hpkc.id = Convert.ToInt32(sqlReader["id"].ToString());
@@ -161,7 +161,7 @@ public static partial class DataGridHelper
     }
     else if (qh == 0)
     {
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", (object) st, (object) hpid));
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st='{0}' and i02={1}", st, hpid));
       if (sqlReader.Read())
       {
         hpkc.id = Convert.ToInt32(sqlReader["id"].ToString());
@@ -174,7 +174,7 @@ public static partial class DataGridHelper
     }
     else if (qh == 1)
     {
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", (object) st, (object) hpid));
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", st, hpid));
       if (sqlReader.Read())
       {
         hpkc.id = Convert.ToInt32(sqlReader["id"].ToString());
@@ -187,7 +187,7 @@ public static partial class DataGridHelper
     }
     else if (qh == -1)
     {
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", (object) st, (object) hpid));
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 i02 as id, d01 as sl,d02 as dj,d03 as je,i09 as jclx from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", st, hpid));
       if (sqlReader.Read())
       {
         hpkc.id = Convert.ToInt32(sqlReader["id"].ToString());
@@ -216,11 +216,11 @@ public static partial class DataGridHelper
     string str = "B" + dt.ToString("yyyyMMdd");
     if (AppConfig.CnDbType == 0)
     {
-      OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i02={0} and left(st,9)<='{1}' and i99=0 order by st desc", (object) hpId, (object) str));
+      OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i02={0} and left(st,9)<='{1}' and i99=0 order by st desc", hpId, str));
       // Zeroed before the read, so a missing ledger row and a missing tb_01 row both end in zeros.
-      numArray[0] = new Decimal(0);
-      numArray[1] = new Decimal(0);
-      numArray[2] = new Decimal(0);
+      numArray[0] = 0m;
+      numArray[1] = 0m;
+      numArray[2] = 0m;
       if (oleDbReader.Read())
       {
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader[0].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -234,7 +234,7 @@ public static partial class DataGridHelper
         // No ledger entry falls on or before dt, so the figures come from tb_01 instead. There d01
         // is read as quantity and d02 as total value. If tb_01 has no row for hpId either, all
         // three figures stay zero.
-        OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d01,d02 from tb_01 where id={0}", (object) hpId));
+        OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d01,d02 from tb_01 where id={0}", hpId));
         if (oleDbReader2.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2[0].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -245,7 +245,7 @@ public static partial class DataGridHelper
           // Unit price is derived from the already rounded value and quantity: value 10 with
           // quantity 4 gives 2.5 before rounding to XswDj places. A zero quantity would divide by
           // zero, so that case zeroes the whole result, value included.
-          if (numArray[0] != new Decimal(0))
+          if (numArray[0] != 0m)
           {
             numArray[1] = Math.Round(numArray[2] / numArray[0], AppConfig.XswDj, MidpointRounding.AwayFromZero);
           }
@@ -263,10 +263,10 @@ public static partial class DataGridHelper
     {
       // SqlClient branch: the same "B"+date prefix rule and the same tb_01 fallback as the OleDb
       // branch.
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i02={0} and left(st,9)<='{1}' and i99=0 order by st desc", (object) hpId, (object) str));
-      numArray[0] = new Decimal(0);
-      numArray[1] = new Decimal(0);
-      numArray[2] = new Decimal(0);
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i02={0} and left(st,9)<='{1}' and i99=0 order by st desc", hpId, str));
+      numArray[0] = 0m;
+      numArray[1] = 0m;
+      numArray[2] = 0m;
       if (sqlReader.Read())
       {
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader[0].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -277,13 +277,13 @@ public static partial class DataGridHelper
       else
       {
         sqlReader.Close();
-        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d01,d02 from tb_01 where id={0}", (object) hpId));
+        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d01,d02 from tb_01 where id={0}", hpId));
         if (sqlReader2.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2[0].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
           numArray[1] = Math.Round(Convert.ToDecimal("0"), AppConfig.XswDj, MidpointRounding.AwayFromZero);
           numArray[2] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2[1].ToString())), AppConfig.XswJe, MidpointRounding.AwayFromZero);
-          if (numArray[0] != new Decimal(0))
+          if (numArray[0] != 0m)
           {
             numArray[1] = Math.Round(numArray[2] / numArray[0], AppConfig.XswDj, MidpointRounding.AwayFromZero);
           }
@@ -312,15 +312,15 @@ public static partial class DataGridHelper
     // Same quoting rule as in getkcByst: a null key becomes empty and single quotes are doubled.
     st = (st ?? string.Empty).Replace("'", "''");
     decimal[] numArray = new decimal[3];
-    numArray[0] = new Decimal(0);
-    numArray[1] = new Decimal(0);
-    numArray[2] = new Decimal(0);
+    numArray[0] = 0m;
+    numArray[1] = 0m;
+    numArray[2] = 0m;
     if (AppConfig.CnDbType == 0)
     {
       if (qh == 0)
       {
         // An exact match on st; if several rows share that key, the first one read is used.
-        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and st='{0}' and i02={1}", (object) st, (object) hpid));
+        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and st='{0}' and i02={1}", st, hpid));
         if (oleDbReader.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -334,7 +334,7 @@ public static partial class DataGridHelper
           // Fallback to the item's s01='-1' row. The loop reads every such row, so when there are
           // several the last one returned wins, and no order is set. With none, the result stays
           // zero.
-          OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
+          OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", hpid));
           while (oleDbReader2.Read())
           {
             numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -348,7 +348,7 @@ public static partial class DataGridHelper
       {
         // Nearest later entry of this item, in text order of st. When there is none, the s01='-1'
         // row is used rather than zeros.
-        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", (object) st, (object) hpid));
+        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", st, hpid));
         if (oleDbReader.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -359,7 +359,7 @@ public static partial class DataGridHelper
         else
         {
           oleDbReader.Close();
-          OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
+          OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", hpid));
           while (oleDbReader2.Read())
           {
             numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -373,7 +373,7 @@ public static partial class DataGridHelper
       {
         // Nearest earlier entry of this item. With none before st, the s01='-1' row supplies the
         // figures.
-        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", (object) st, (object) hpid));
+        OleDbDataReader oleDbReader = Sub.GetOleDbReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", st, hpid));
         if (oleDbReader.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -384,7 +384,7 @@ public static partial class DataGridHelper
         else
         {
           oleDbReader.Close();
-          OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
+          OleDbDataReader oleDbReader2 = Sub.GetOleDbReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", hpid));
           while (oleDbReader2.Read())
           {
             numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(oleDbReader2["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -398,7 +398,7 @@ public static partial class DataGridHelper
     else if (qh == 0)
     {
       // SqlClient branch mirrors the OleDb one, including the s01='-1' fallback for every qh.
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and st='{0}' and i02={1}", (object) st, (object) hpid));
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and st='{0}' and i02={1}", st, hpid));
       if (sqlReader.Read())
       {
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -409,7 +409,7 @@ public static partial class DataGridHelper
       else
       {
         sqlReader.Close();
-        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
+        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", hpid));
         while (sqlReader2.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -421,7 +421,7 @@ public static partial class DataGridHelper
     }
     else if (qh == 1)
     {
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", (object) st, (object) hpid));
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st>'{0}' and i02={1} order by st", st, hpid));
       if (sqlReader.Read())
       {
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -432,7 +432,7 @@ public static partial class DataGridHelper
       else
       {
         sqlReader.Close();
-        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
+        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", hpid));
         while (sqlReader2.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -444,7 +444,7 @@ public static partial class DataGridHelper
     }
     else if (qh == -1)
     {
-      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", (object) st, (object) hpid));
+      SqlDataReader sqlReader = Sub.GetSqlReader(string.Format("select top 1 d04,d05,d06 from tb_05b where i99=0 and st<'{0}' and i02={1} order by st desc", st, hpid));
       if (sqlReader.Read())
       {
         numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
@@ -455,7 +455,7 @@ public static partial class DataGridHelper
       else
       {
         sqlReader.Close();
-        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", (object) hpid));
+        SqlDataReader sqlReader2 = Sub.GetSqlReader(string.Format("select d04,d05,d06 from tb_05b where i99=0 and s01='-1' and i02={0}", hpid));
         while (sqlReader2.Read())
         {
           numArray[0] = Math.Round(Convert.ToDecimal(Convert.ToDouble(sqlReader2["d04"].ToString())), AppConfig.XswSl, MidpointRounding.AwayFromZero);
