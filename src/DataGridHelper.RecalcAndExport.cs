@@ -589,7 +589,7 @@ public static partial class DataGridHelper
 
     #region 导出为excel文件
 
-    public static void ExportGridToCsv(DataGridView dgv, string fileName, int ix, string str1, string str2)
+    public static void ExportGridToExcel(DataGridView dgv, string fileName, int ix, string str1, string str2)
     {
         SaveFileDialog saveFileDialog = new SaveFileDialog();
         saveFileDialog.Filter = "Excel文件(*.xls)|*.xls";

@@ -675,7 +675,7 @@ namespace MivoVex.UI
             // The file name is the form title without its brackets, then "汇总表_" and a 14-digit
             // yyyyMMddHHmmss stamp, so repeated exports in different seconds do not collide.
             fn = String.Format("{0}汇总表_{1}", fn, DateTime.Now.ToString("yyyyMMddHHmmss"));
-            DataGridHelper.ExportGridToCsv(dgvMain, fn, 0, "", "");
+            DataGridHelper.ExportGridToExcel(dgvMain, fn, 0, "", "");
 
         }
 
@@ -695,7 +695,7 @@ namespace MivoVex.UI
             fn = fn.Trim();
             // The same naming as the summary export, with "明细表" instead.
             fn = String.Format("{0}明细表_{1}", fn, DateTime.Now.ToString("yyyyMMddHHmmss"));
-            DataGridHelper.ExportGridToCsv(dgvDetail, fn, 0, "", "");
+            DataGridHelper.ExportGridToExcel(dgvDetail, fn, 0, "", "");
 
         }
 

@@ -803,7 +803,7 @@ namespace MivoVex.UI
             // becomes 仓库存货查询_, then the stamp, then 汇总表.
             fn = string.Format("{0}_{1}汇总表", fn, DateTime.Now.ToString("yyyyMMddHHmmss"));
 
-            DataGridHelper.ExportGridToCsv(dgvMain, fn, 0, "", "");
+            DataGridHelper.ExportGridToExcel(dgvMain, fn, 0, "", "");
         }
         private void 导出货品库存明细表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -821,7 +821,7 @@ namespace MivoVex.UI
 
             // The detail grid holds only the lots of the last clicked product, so that is all this
             // file contains.
-            DataGridHelper.ExportGridToCsv(dgvDetail, fn, 0, "", "");
+            DataGridHelper.ExportGridToExcel(dgvDetail, fn, 0, "", "");
         }
         private void 打印ToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -658,7 +658,7 @@ namespace MivoVex.UI
 
                 if (MessageBox.Show(string.Format("共导入成功了：{0}条货品信息!\n\n共导入失败了：{1}条货品信息!\n\n导入失败原因：1.货品的编码或者是品名为空 2.进行批量导入操作时，货品编码以及货品条码是不允许重复的(如有重复请在EXCEL里修改编码)。\n\n请返回货品资料库查看导入成功的数据!\n\n点击按钮【是】系统会将导入失败的数据导出到EXCEL供您查看，点击按钮【否】则不导出！", n_chgl.ToString(), n_bchgl.ToString()), "小贴士", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    DataGridHelper.ExportGridToCsv(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
+                    DataGridHelper.ExportGridToExcel(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
                 }
                 if (n_bchgl > 0)
                 {
@@ -709,7 +709,7 @@ namespace MivoVex.UI
 
         private void o导出到EXCELToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataGridHelper.ExportGridToCsv(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
+            DataGridHelper.ExportGridToExcel(dgv, string.Format("导入失败的货品列表{0}", System.DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Empty, string.Empty);
         }
     }
 }

@@ -1288,7 +1288,7 @@ namespace MivoVex.UI
 
             // The file name is the current status caption plus a 14-digit yyyyMMddHHmmss stamp, so
             // it includes the receipt code when one is selected.
-            DataGridHelper.ExportGridToCsv(dgvMain, string.Format("{0}_{1}", ssMain_lbl1.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0, ssMain_lbl1.Text, "");
+            DataGridHelper.ExportGridToExcel(dgvMain, string.Format("{0}_{1}", ssMain_lbl1.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0, ssMain_lbl1.Text, "");
         }
 
         private void tsbDc_dandetail_Click(object sender, EventArgs e)
@@ -1301,7 +1301,7 @@ namespace MivoVex.UI
             }
 
             // The detail export uses the same naming: status caption plus a 14-digit time stamp.
-            DataGridHelper.ExportGridToCsv(dgvDetail, string.Format("{0}_{1}", ssDetail_lbl1.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0, ssDetail_lbl1.Text, "");
+            DataGridHelper.ExportGridToExcel(dgvDetail, string.Format("{0}_{1}", ssDetail_lbl1.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0, ssDetail_lbl1.Text, "");
         }
 
         private void dgvDetail_CellClick(object sender, DataGridViewCellEventArgs e)

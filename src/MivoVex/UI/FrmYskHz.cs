@@ -288,7 +288,7 @@ namespace MivoVex.UI
             // The title brackets are dropped and a stamp down to the second is appended, so
             // exports in different seconds get different names.
             strFileName = string.Format("{0}_{1}", strFileName, System.DateTime.Now.ToString("yyyyMMddHHmmss"));
-            DataGridHelper.ExportGridToCsv(this.Dgv, strFileName, 0, "", "");
+            DataGridHelper.ExportGridToExcel(this.Dgv, strFileName, 0, "", "");
         }
 
         private void tsbDY_Click(object sender, EventArgs e)

@@ -1339,7 +1339,7 @@ namespace MivoVex.UI
         {
             // The export file name combines the title with a timestamp to the second, so repeated
             // exports get different names.
-            DataGridHelper.ExportGridToCsv(dgvDetail, string.Format("{0}_{1}", this.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0,
+            DataGridHelper.ExportGridToExcel(dgvDetail, string.Format("{0}_{1}", this.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0,
                 String.Format("{0} 入库日期：从 {1} 到 {2}",this.Text,dtFrom.Value.ToString("yyyy-MM-dd"),dtTo.Value.ToString("yyyy-MM-dd")),
                     string.Format("操作人员：{0}",AppConfig.PubCzy.Name));
         }

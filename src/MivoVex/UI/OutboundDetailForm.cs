@@ -469,7 +469,7 @@ namespace MivoVex.UI
         {
             // The file name adds a second-precision time stamp to the form title, so repeated
             // exports do not share a name.
-            DataGridHelper.ExportGridToCsv(dgvDetail, string.Format("{0}_{1}", this.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Format("{0} 出库日期：从 {1} 到 {2}", this.Text, dtFrom.Value.ToString("yyyy-MM-dd"), dtTo.Value.ToString("yyyy-MM-dd")), string.Format("操作人员：{0}", AppConfig.PubCzy.Name));
+            DataGridHelper.ExportGridToExcel(dgvDetail, string.Format("{0}_{1}", this.Text, DateTime.Now.ToString("yyyyMMddHHmmss")), 0, string.Format("{0} 出库日期：从 {1} 到 {2}", this.Text, dtFrom.Value.ToString("yyyy-MM-dd"), dtTo.Value.ToString("yyyy-MM-dd")), string.Format("操作人员：{0}", AppConfig.PubCzy.Name));
         }
 
 

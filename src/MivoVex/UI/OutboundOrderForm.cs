@@ -3170,7 +3170,7 @@ namespace MivoVex.UI
 
             // The file name is the status label text plus a yyyyMMddHHmmss stamp, so exports made
             // in different seconds do not share a name.
-            DataGridHelper.ExportGridToCsv(dgvMain, ssMain_lbl1.Text + "_" + DateTime.Now.ToString("yyyyMMddHHmmss"), 0, ssMain_lbl1.Text, "");
+            DataGridHelper.ExportGridToExcel(dgvMain, ssMain_lbl1.Text + "_" + DateTime.Now.ToString("yyyyMMddHHmmss"), 0, ssMain_lbl1.Text, "");
         }
 
         private void tsbDc_dandetail_Click(object sender, EventArgs e)
@@ -3182,7 +3182,7 @@ namespace MivoVex.UI
                 return;
             }
 
-            DataGridHelper.ExportGridToCsv(dgvDetail, ssDetail_lbl1.Text + "_" + DateTime.Now.ToString("yyyyMMddHHmmss"), 0, ssDetail_lbl1.Text, "");
+            DataGridHelper.ExportGridToExcel(dgvDetail, ssDetail_lbl1.Text + "_" + DateTime.Now.ToString("yyyyMMddHHmmss"), 0, ssDetail_lbl1.Text, "");
         }
 
         private void dgvDetail_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -451,7 +451,7 @@ namespace MivoVex.UI
             bltitle = bltitle.Trim();
             // A yyyyMMddHHmmss suffix gives each export a distinct file name, down to the second.
             bltitle = string.Format("{0}_{1}", bltitle, DateTime.Now.ToString("yyyyMMddHHmmss"));
-            DataGridHelper.ExportGridToCsv(Dgv, bltitle, 0, "","");
+            DataGridHelper.ExportGridToExcel(Dgv, bltitle, 0, "","");
         }
 
         private void tsbDY_Click(object sender, EventArgs e)
