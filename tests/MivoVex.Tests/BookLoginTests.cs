@@ -92,6 +92,9 @@ namespace MivoVex.Tests
                 Ui.OnDialog<FrmServer>(f => AddServerBook(f, "仓储账本", Ui.NewCatalog()));
                 Ui.OnDialog<FrmLogin>(f =>
                 {
+                    // a click on the logo at the top adds nothing to the book
+                    Ui.OnMessage("OK");
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Find<PictureBox>(f, "pictureBox1"), new object[] { EventArgs.Empty });
                     Ui.OnMessage("OK");
                     Ui.Find<Button>(f, "btDl").PerformClick();
                     left = f.Visible;
@@ -101,6 +104,7 @@ namespace MivoVex.Tests
                 Assert.True(left);
                 Assert.Equal("小贴士: 程序未检测到加密狗，请检查是否已经将我司正式版软件配套的加密狗插入到了电脑的USB口！", Ui.Messages.Single());
                 Assert.Equal("", AppConfig.PubCzy.Bm);
+                Assert.Equal("0", Sub.GetOneStr("select count(id) from t_01"));
             });
         }
     }
