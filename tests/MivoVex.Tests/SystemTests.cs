@@ -144,6 +144,11 @@ namespace MivoVex.Tests
                 Ui.Item(f, "tsbSC").PerformClick();
                 ClickCell(list, "bm", 2);
                 Ui.Item(f, "tsbSC").PerformClick();
+                // the same delete from the details tab
+                ClickCell(list, "bm", 1);
+                Ui.Find<TabControl>(f, "tb").SelectedIndex = 1;
+                Ui.OnMessage("OK");
+                Ui.Item(f, "tsbSC").PerformClick();
 
                 Assert.Contains("小贴士: 编码为【001】的操作员为系统最高权限操作员，不允许删除！", Ui.Messages);
                 Assert.Contains("小贴士: 此用户已经在系统中录入过单据，为保证数据的完整性和准确性，所以不能删除！", Ui.Messages);

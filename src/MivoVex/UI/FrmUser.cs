@@ -616,6 +616,11 @@ namespace MivoVex.UI
                     MessageBox.Show("编码为【001】的操作员为系统最高权限操作员，不允许删除！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information); return;
                 }
 
+                if (SharedLibrary.Sub.GetDt("select s08 from t_05 where s08=@p0", DgvLb["mc", DgvLb.CurrentRow.Index].Value.ToString()).Rows.Count > 0)
+                {
+                    MessageBox.Show("此用户已经在系统中录入过单据，为保证数据的完整性和准确性，所以不能删除！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information); return;
+                }
+
                 ArrayList mysqllist = new ArrayList();
                 mysqllist.Add(string.Format("delete from tb_06 where s04='{0}'", SqlText(txtBm.Text)));
                 mysqllist.Add(string.Format("delete from tb_06b where s04='{0}'", SqlText(txtBm.Text)));
