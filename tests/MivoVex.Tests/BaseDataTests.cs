@@ -315,14 +315,29 @@ namespace MivoVex.Tests
                 Pick(f, "dgvCw", "dgvDetail_s02_cw", "A区");
                 Ui.OnMessage("OK"); Ui.OnMessage("OK");
                 Click(f, "tscw_tsbDel");
+                // renaming to a name that is taken
+                Pick(f, "dgvCk", "dgvDetail_s01", "二号库");
+                Click(f, "tsck_tsbEdit");
+                Set(f, "txts01", "一号库");
+                Ui.OnMessage("OK");
+                Click(f, "tsck_tsbSave");
+                Click(f, "tsck_tsbCancel");
+                Pick(f, "dgvCk", "dgvDetail_s01", "一号库");
+                Pick(f, "dgvCw", "dgvDetail_s02_cw", "B区");
+                Click(f, "tscw_tsbEdit");
+                Set(f, "txts02", "A区");
+                Ui.OnMessage("OK");
+                Click(f, "tscw_tsbSave");
                 Assert.Equal(new[] {
                     "小贴士: 每个仓库至少需要一个仓位，请点击仓位信息下方的【增加】按钮进行添加！",
                     "小贴士: 仓库名称不能为空，请将信息填写完整！",
                     "小贴士: 此仓库：一号库 已经存在，不可以重复添加！",
                     "小贴士: 数据删除后将不可恢复，您确定要执行此操作吗！",
                     "小贴士: 此仓库名称已经在单据中被使用过了，不可以删除！\r\n您可以停用它，或者先删除对应的单据后，再来删除它！",
-                    "小贴士: 此仓位名称已经在单据中被使用过了，不可以删除！\r\n您可以停用它，或者先删除对应的单据后，再来删除它！" }, Ui.Messages);
+                    "小贴士: 此仓位名称已经在单据中被使用过了，不可以删除！\r\n您可以停用它，或者先删除对应的单据后，再来删除它！",
+                    "小贴士: 此仓位：A区 已经存在，不可以重复添加！" }, Ui.Messages);
                 Assert.Equal("3", Sub.GetOneStr("select count(id) from t_05c where s01 like '一号库'"));
+                Assert.Equal("1", Sub.GetOneStr("select count(id) from t_05c where s02='A区'"));
             });
         }
 

@@ -335,7 +335,7 @@ namespace MivoVex.UI
                 txts01.Focus();
                 return;
             }
-            if (isAddck)//添加的
+            if (isAddck || txts01.Text.Trim() != txts01.Tag.ToString().Trim())//添加的或改了名称的
             {
                 bool exist = false;
                 // Duplicates are checked only against the grid rows, using an exact match after
@@ -355,7 +355,7 @@ namespace MivoVex.UI
                     return;
                 }
             }
-            else
+            if (!isAddck)
             {
                 // A default warehouse cannot be disabled. The Default button also refuses disabled
                 // entries, so the default stays active through this screen.
@@ -425,7 +425,7 @@ namespace MivoVex.UI
                 txts02.Focus();
                 return;
             }
-            if (isAddcw)//添加的
+            if (isAddcw || txts02.Text.Trim() != txts02.Tag.ToString().Trim())//添加的或改了名称的
             {
                 bool exist = false;
                 // This grid holds only the selected warehouse's locations, so the same name may
@@ -445,7 +445,7 @@ namespace MivoVex.UI
                     return;
                 }
             }
-            else
+            if (!isAddcw)
             {
                 if (chkd99cw.Checked == true)
                 {
