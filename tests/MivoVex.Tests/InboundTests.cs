@@ -411,6 +411,12 @@ namespace MivoVex.Tests
                 Ui.SaveAs(Ui.NewAppPath + "detail.xls");
                 Ui.Item(f, "tsbDc").PerformClick();
                 Assert.Contains("HP002\t纸箱", File.ReadAllText(Ui.NewAppPath + "detail.xls", System.Text.Encoding.Default));
+                // a second click while the rows load starts no search inside this one
+                Ui.Find<ComboBox>(f, "cmbHpbm").Text = "";
+                bool again = false;
+                g.RowsAdded += (s, e) => { if (!again) { again = true; f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "btn_search").PerformClick())); } };
+                Ui.Find<Button>(f, "btn_search").PerformClick();
+                Assert.Equal(3, g.Rows.Count);
             });
         }
     }

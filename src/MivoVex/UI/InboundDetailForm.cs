@@ -25,6 +25,7 @@ namespace MivoVex.UI
         private Label label2;
         private Label label1;
         private Button btn_search;
+        private bool _filling;
         private TextBox txtKeywords;
         private Label label3;
         private DateTimePicker dtTo;
@@ -945,6 +946,10 @@ namespace MivoVex.UI
         /// </summary>
         private static void ShowDb(DataGridView dgv,string sqlstr,InboundDetailForm frm)
         {
+            if (frm._filling) return;
+            frm._filling = true;
+            try
+            {
             dgv.Rows.Clear();
             // The grid is hidden while it fills so it is not repainted for every added row. It is
             // shown again at the end.
@@ -1077,6 +1082,8 @@ namespace MivoVex.UI
             // Puts back the title saved before the load, removing the progress counter.
             frm.Text = s00;
             GC.Collect();
+            }
+            finally { frm._filling = false; }
         }
 
         private void btn_search_Click(object sender, EventArgs e)
