@@ -1000,8 +1000,9 @@ namespace MivoVex.UI
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             finally
             {
