@@ -327,6 +327,12 @@ namespace MivoVex.Tests
                 Ui.Find<Button>(rk, "btn_search").PerformClick();
                 Assert.Equal(a, list.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["dgvMain_sid"].Value);
                 Assert.Equal("共1行", Ui.Item(rk, "ssMain_lbl6").Text);
+                // a second click while the rows load starts no search inside this one
+                Ui.Find<ComboBox>(rk, "cmbTjfw").SelectedItem = "全部";
+                bool again = false;
+                list.RowsAdded += (s, e) => { if (!again) { again = true; rk.BeginInvoke((Action)(() => Ui.Find<Button>(rk, "btn_search").PerformClick())); } };
+                Ui.Find<Button>(rk, "btn_search").PerformClick();
+                Assert.Equal("共2行", Ui.Item(rk, "ssMain_lbl6").Text);
             });
         }
 

@@ -14,6 +14,7 @@ namespace MivoVex.UI
         private System.Data.DataTable t_05= new System.Data.DataTable();
 
         private DataGridView _dgv;//用于记录当前操作的DataGridView
+        private bool _filling;
 
         public FrmRK()
         {
@@ -271,6 +272,10 @@ namespace MivoVex.UI
         /// <param name="frm"></param>
         private static void ShowDanList(DataGridView dgv, string sqlstr, FrmRK frm)
         {
+            if (frm._filling) return;
+            frm._filling = true;
+            try
+            {
             dgv.Rows.Clear();
             // The grid is hidden while rows are added so it does not lay out and repaint for every
             // row. It is shown again only at the end. An exception while reading, such as a NULL
@@ -584,6 +589,8 @@ namespace MivoVex.UI
             dgv.Visible = true;
             frm.Text = title;
             System.GC.Collect();
+            }
+            finally { frm._filling = false; }
         }
 
         /// <summary>

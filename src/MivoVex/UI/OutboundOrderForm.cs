@@ -22,6 +22,7 @@ namespace MivoVex.UI
         private DataTable t_05b = new DataTable();
         private System.ComponentModel.IContainer components = null;
         private DataGridView _dgv;
+        private bool _filling;
 
         protected override void Dispose(bool disposing)
         {
@@ -2170,6 +2171,10 @@ namespace MivoVex.UI
 
         public static void ShowDanList(DataGridView dgv, string sqlstr, OutboundOrderForm frm)
         {
+            if (frm._filling) return;
+            frm._filling = true;
+            try
+            {
             dgv.Rows.Clear();
             // The grid is hidden while rows are added and shown again at the end.
             dgv.Visible = false;
@@ -2481,6 +2486,8 @@ namespace MivoVex.UI
             dgv.Visible = true;
             frm.Text = s00;
             GC.Collect();
+            }
+            finally { frm._filling = false; }
         }
 
         public static void ShowDanDetail(DataGridView dgv, string DanID, OutboundOrderForm frm)
