@@ -329,9 +329,7 @@ namespace MivoVex.Tests
                 Assert.Equal("共1行", Ui.Item(rk, "ssMain_lbl6").Text);
                 // a second click while the rows load starts no search inside this one
                 Ui.Find<ComboBox>(rk, "cmbTjfw").SelectedItem = "全部";
-                bool again = false;
-                list.RowsAdded += (s, e) => { if (!again) { again = true; rk.BeginInvoke((Action)(() => Ui.Find<Button>(rk, "btn_search").PerformClick())); } };
-                Ui.Find<Button>(rk, "btn_search").PerformClick();
+                Ui.SearchClickedTwice(rk, list);
                 Assert.Equal("共2行", Ui.Item(rk, "ssMain_lbl6").Text);
             });
         }
@@ -419,9 +417,7 @@ namespace MivoVex.Tests
                 Assert.Contains("HP002\t纸箱", File.ReadAllText(Ui.NewAppPath + "detail.xls", System.Text.Encoding.Default));
                 // a second click while the rows load starts no search inside this one
                 Ui.Find<ComboBox>(f, "cmbHpbm").Text = "";
-                bool again = false;
-                g.RowsAdded += (s, e) => { if (!again) { again = true; f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "btn_search").PerformClick())); } };
-                Ui.Find<Button>(f, "btn_search").PerformClick();
+                Ui.SearchClickedTwice(f, g);
                 Assert.Equal(3, g.Rows.Count);
             });
         }

@@ -265,9 +265,7 @@ namespace MivoVex.Tests
                 Assert.Equal(one, ListSids(list));
                 // a second click while the rows load starts no search inside this one
                 Ui.Find<ComboBox>(list, "cmbTjfw").Text = "全部";
-                bool again = false;
-                Grid(list, "dgvMain").RowsAdded += (s, e) => { if (!again) { again = true; list.BeginInvoke((Action)(() => Ui.Find<Button>(list, "btn_search").PerformClick())); } };
-                Ui.Find<Button>(list, "btn_search").PerformClick();
+                Ui.SearchClickedTwice(list, Grid(list, "dgvMain"));
                 Assert.Equal(one + "," + two, ListSids(list));
             });
         }

@@ -141,6 +141,17 @@ namespace MivoVex.Tests
             top.BeginInvoke((Action)(() => { busy.Remove(top); answer.Item2(top); }));
         }
 
+        /// <summary>
+        /// Clicks the form's btn_search, and once more as the first row reaches grid, as a second click that the
+        /// fill's DoEvents lets through while the rows load.
+        /// </summary>
+        public static void SearchClickedTwice(Form f, DataGridView grid)
+        {
+            bool again = false;
+            grid.RowsAdded += (s, e) => { if (!again) { again = true; f.BeginInvoke((Action)(() => Find<Button>(f, "btn_search").PerformClick())); } };
+            Find<Button>(f, "btn_search").PerformClick();
+        }
+
         /// <summary>Lets the forms handle their pending messages and timers.</summary>
         public static void Pump(int ms = 200)
         {
